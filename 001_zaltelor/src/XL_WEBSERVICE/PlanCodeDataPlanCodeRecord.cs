@@ -1,0 +1,1373 @@
+using ENV;
+using System;
+using NSFunctions;
+using System.Xml;
+using System.Web;
+using System.Web.UI;
+using System.Web.SessionState;
+using System.Data.SqlClient;
+using System.Web.Services;
+using System.ComponentModel;
+using System.Web.Configuration;
+
+namespace XL_WEBSERVICE
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class PlanCodeDataPlanCodeRecord
+    {
+        private string planCodeField;
+        private string coverageTypeField;
+        private string rateHeaderMinMaxAgeField;
+        private string rateHeaderMinMaxAmountField;
+        private string rateHeaderCovAdminFeeField;
+        private string rateHeaderDIAAdminFeeField;
+        private string rateHeaderMinPremiumField;
+        private string rateHeaderCOIField;
+        private string rateHeaderCommissionChargeField;
+        private string rateHeaderCommissionMinTargetField;
+        private string rateHeaderCommissionMaxTargetField;
+        private string rateHeaderRiderAdminFeeField;
+        private string aDBIndicatorField;
+        private string aDBMinAgeField;
+        private string aDBMaxAgeField;
+        private string aDBMinAmountField;
+        private string aDBMaxAmountField;
+        private string aDBExpiryAgeField;
+        private string aIBIndicatorField;
+        private string wFGIndicatorField;
+        private string premiumTaxIndicatorField;
+        private string minPremAdjustmentField;
+        private string dIAIndicatorField;
+        private string gDAIndicatorField;
+        private string lIOIndicatorField;
+        private string segFundIndicatorField;
+        private string investmentBonusIndicatorField;
+        private string investmentBonusStartYearField;
+        private string investmentBonusEndYearField;
+        private string investmentBonusPercentageField;
+        private string incentiveBonusDisclaimerField;
+        private string surrenderValueSupplementIndicatorField;
+        private string surrenderValueSupplementRateField;
+        private string surrenderChargeIndicatorField;
+        private string surrenderChargeBasisField;
+        private string rateHeaderSurrenderTargetField;
+        private string rateHeaderSurrenderChargeField;
+        private string flatSurrenderChargeField;
+        private string dBAccountValueProtectorIndicatorField;
+        private string dBLevelProtectorIndicatorField;
+        private string dBInflationProtectorIndicatorField;
+        private string dBPremiumProtectorIndicatorField;
+        private string dBLevelIndicatorField;
+        private string dBFacePlusFundIndicatorField;
+        private string dBIncreasingField;
+        private string deathBenefitCorridorField;
+        private string jLTDToFirstIndicatorField;
+        private string calibratorIndicatorField;
+        private string cOIOptionIndicatorField;
+        private string cOIStartAgeField;
+        private string cOIChargePeriodField;
+        private string planCodeCOISwitchYRTField;
+        private string planCodeCOISwitchLevelField;
+        private string planCodeCOISwitchYRT85Field;
+        private string expiryIndicatorField;
+        private string gCVIndicatorField;
+        private string lapseTypeField;
+        private string lapseExtensionIndicatorField;
+        private string automaticPremiumLoanIndicatorField;
+        private string increase8PctIndicatorField;
+        private string increase8PctOptionLimitField;
+        private string transferBackOptionIndicatorField;
+        private string shuttleAccountIndicatorField;
+        private string benchmarkFactorsTypeField;
+        private string nCPITypeField;
+        private string ageBasisTypeField;
+        private string jointESACalcTypeField;
+        private string jointExemptTestAgeTypeField;
+        private string jFTDIndicatorField;
+        private string jFTDMaxPremiumAdjustmentField;
+        private string multipleLivesIndicatorField;
+        private string monthlyDividendIndicatorField;
+        private string withdrawalsIndicatorField;
+        private string maxWithdrawalLimitField;
+        private string withdrawalFaceReductionLimitField;
+        private string policyLoansIndicatorField;
+        private string policyLoanTypeField;
+        private string w21PlanCodePField;
+        private string w21PlanCodeCField;
+        private string planCodeCOISwitch15PayField;
+        private string planCodeCOISwitch20PayField;
+        private string planCodeCOISwitch65PayField;
+        private string productCodeField;
+        private string productNameEnField;
+        private string planDescriptionField;
+        private string bandingTypeField;
+        private string cOITypeIndicatorField;
+        private string livesTypeIndicatorField;
+        private string rateHeaderUnknownField;
+        private string productNameFrField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PlanCode
+        {
+            get
+            {
+                return this.planCodeField;
+            }
+            set
+            {
+                this.planCodeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string CoverageType
+        {
+            get
+            {
+                return this.coverageTypeField;
+            }
+            set
+            {
+                this.coverageTypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderMinMaxAge
+        {
+            get
+            {
+                return this.rateHeaderMinMaxAgeField;
+            }
+            set
+            {
+                this.rateHeaderMinMaxAgeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderMinMaxAmount
+        {
+            get
+            {
+                return this.rateHeaderMinMaxAmountField;
+            }
+            set
+            {
+                this.rateHeaderMinMaxAmountField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderCovAdminFee
+        {
+            get
+            {
+                return this.rateHeaderCovAdminFeeField;
+            }
+            set
+            {
+                this.rateHeaderCovAdminFeeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderDIAAdminFee
+        {
+            get
+            {
+                return this.rateHeaderDIAAdminFeeField;
+            }
+            set
+            {
+                this.rateHeaderDIAAdminFeeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderMinPremium
+        {
+            get
+            {
+                return this.rateHeaderMinPremiumField;
+            }
+            set
+            {
+                this.rateHeaderMinPremiumField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderCOI
+        {
+            get
+            {
+                return this.rateHeaderCOIField;
+            }
+            set
+            {
+                this.rateHeaderCOIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderCommissionCharge
+        {
+            get
+            {
+                return this.rateHeaderCommissionChargeField;
+            }
+            set
+            {
+                this.rateHeaderCommissionChargeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderCommissionMinTarget
+        {
+            get
+            {
+                return this.rateHeaderCommissionMinTargetField;
+            }
+            set
+            {
+                this.rateHeaderCommissionMinTargetField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderCommissionMaxTarget
+        {
+            get
+            {
+                return this.rateHeaderCommissionMaxTargetField;
+            }
+            set
+            {
+                this.rateHeaderCommissionMaxTargetField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderRiderAdminFee
+        {
+            get
+            {
+                return this.rateHeaderRiderAdminFeeField;
+            }
+            set
+            {
+                this.rateHeaderRiderAdminFeeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ADBIndicator
+        {
+            get
+            {
+                return this.aDBIndicatorField;
+            }
+            set
+            {
+                this.aDBIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ADBMinAge
+        {
+            get
+            {
+                return this.aDBMinAgeField;
+            }
+            set
+            {
+                this.aDBMinAgeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ADBMaxAge
+        {
+            get
+            {
+                return this.aDBMaxAgeField;
+            }
+            set
+            {
+                this.aDBMaxAgeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ADBMinAmount
+        {
+            get
+            {
+                return this.aDBMinAmountField;
+            }
+            set
+            {
+                this.aDBMinAmountField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ADBMaxAmount
+        {
+            get
+            {
+                return this.aDBMaxAmountField;
+            }
+            set
+            {
+                this.aDBMaxAmountField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ADBExpiryAge
+        {
+            get
+            {
+                return this.aDBExpiryAgeField;
+            }
+            set
+            {
+                this.aDBExpiryAgeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string AIBIndicator
+        {
+            get
+            {
+                return this.aIBIndicatorField;
+            }
+            set
+            {
+                this.aIBIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string WFGIndicator
+        {
+            get
+            {
+                return this.wFGIndicatorField;
+            }
+            set
+            {
+                this.wFGIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PremiumTaxIndicator
+        {
+            get
+            {
+                return this.premiumTaxIndicatorField;
+            }
+            set
+            {
+                this.premiumTaxIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string MinPremAdjustment
+        {
+            get
+            {
+                return this.minPremAdjustmentField;
+            }
+            set
+            {
+                this.minPremAdjustmentField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DIAIndicator
+        {
+            get
+            {
+                return this.dIAIndicatorField;
+            }
+            set
+            {
+                this.dIAIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string GDAIndicator
+        {
+            get
+            {
+                return this.gDAIndicatorField;
+            }
+            set
+            {
+                this.gDAIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LIOIndicator
+        {
+            get
+            {
+                return this.lIOIndicatorField;
+            }
+            set
+            {
+                this.lIOIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SegFundIndicator
+        {
+            get
+            {
+                return this.segFundIndicatorField;
+            }
+            set
+            {
+                this.segFundIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string InvestmentBonusIndicator
+        {
+            get
+            {
+                return this.investmentBonusIndicatorField;
+            }
+            set
+            {
+                this.investmentBonusIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string InvestmentBonusStartYear
+        {
+            get
+            {
+                return this.investmentBonusStartYearField;
+            }
+            set
+            {
+                this.investmentBonusStartYearField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string InvestmentBonusEndYear
+        {
+            get
+            {
+                return this.investmentBonusEndYearField;
+            }
+            set
+            {
+                this.investmentBonusEndYearField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string InvestmentBonusPercentage
+        {
+            get
+            {
+                return this.investmentBonusPercentageField;
+            }
+            set
+            {
+                this.investmentBonusPercentageField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string IncentiveBonusDisclaimer
+        {
+            get
+            {
+                return this.incentiveBonusDisclaimerField;
+            }
+            set
+            {
+                this.incentiveBonusDisclaimerField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SurrenderValueSupplementIndicator
+        {
+            get
+            {
+                return this.surrenderValueSupplementIndicatorField;
+            }
+            set
+            {
+                this.surrenderValueSupplementIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SurrenderValueSupplementRate
+        {
+            get
+            {
+                return this.surrenderValueSupplementRateField;
+            }
+            set
+            {
+                this.surrenderValueSupplementRateField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SurrenderChargeIndicator
+        {
+            get
+            {
+                return this.surrenderChargeIndicatorField;
+            }
+            set
+            {
+                this.surrenderChargeIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SurrenderChargeBasis
+        {
+            get
+            {
+                return this.surrenderChargeBasisField;
+            }
+            set
+            {
+                this.surrenderChargeBasisField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderSurrenderTarget
+        {
+            get
+            {
+                return this.rateHeaderSurrenderTargetField;
+            }
+            set
+            {
+                this.rateHeaderSurrenderTargetField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderSurrenderCharge
+        {
+            get
+            {
+                return this.rateHeaderSurrenderChargeField;
+            }
+            set
+            {
+                this.rateHeaderSurrenderChargeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string FlatSurrenderCharge
+        {
+            get
+            {
+                return this.flatSurrenderChargeField;
+            }
+            set
+            {
+                this.flatSurrenderChargeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DBAccountValueProtectorIndicator
+        {
+            get
+            {
+                return this.dBAccountValueProtectorIndicatorField;
+            }
+            set
+            {
+                this.dBAccountValueProtectorIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DBLevelProtectorIndicator
+        {
+            get
+            {
+                return this.dBLevelProtectorIndicatorField;
+            }
+            set
+            {
+                this.dBLevelProtectorIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DBInflationProtectorIndicator
+        {
+            get
+            {
+                return this.dBInflationProtectorIndicatorField;
+            }
+            set
+            {
+                this.dBInflationProtectorIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DBPremiumProtectorIndicator
+        {
+            get
+            {
+                return this.dBPremiumProtectorIndicatorField;
+            }
+            set
+            {
+                this.dBPremiumProtectorIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DBLevelIndicator
+        {
+            get
+            {
+                return this.dBLevelIndicatorField;
+            }
+            set
+            {
+                this.dBLevelIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DBFacePlusFundIndicator
+        {
+            get
+            {
+                return this.dBFacePlusFundIndicatorField;
+            }
+            set
+            {
+                this.dBFacePlusFundIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DBIncreasing
+        {
+            get
+            {
+                return this.dBIncreasingField;
+            }
+            set
+            {
+                this.dBIncreasingField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DeathBenefitCorridor
+        {
+            get
+            {
+                return this.deathBenefitCorridorField;
+            }
+            set
+            {
+                this.deathBenefitCorridorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string JLTDToFirstIndicator
+        {
+            get
+            {
+                return this.jLTDToFirstIndicatorField;
+            }
+            set
+            {
+                this.jLTDToFirstIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string CalibratorIndicator
+        {
+            get
+            {
+                return this.calibratorIndicatorField;
+            }
+            set
+            {
+                this.calibratorIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string COIOptionIndicator
+        {
+            get
+            {
+                return this.cOIOptionIndicatorField;
+            }
+            set
+            {
+                this.cOIOptionIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string COIStartAge
+        {
+            get
+            {
+                return this.cOIStartAgeField;
+            }
+            set
+            {
+                this.cOIStartAgeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string COIChargePeriod
+        {
+            get
+            {
+                return this.cOIChargePeriodField;
+            }
+            set
+            {
+                this.cOIChargePeriodField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PlanCodeCOISwitchYRT
+        {
+            get
+            {
+                return this.planCodeCOISwitchYRTField;
+            }
+            set
+            {
+                this.planCodeCOISwitchYRTField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PlanCodeCOISwitchLevel
+        {
+            get
+            {
+                return this.planCodeCOISwitchLevelField;
+            }
+            set
+            {
+                this.planCodeCOISwitchLevelField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PlanCodeCOISwitchYRT85
+        {
+            get
+            {
+                return this.planCodeCOISwitchYRT85Field;
+            }
+            set
+            {
+                this.planCodeCOISwitchYRT85Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ExpiryIndicator
+        {
+            get
+            {
+                return this.expiryIndicatorField;
+            }
+            set
+            {
+                this.expiryIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string GCVIndicator
+        {
+            get
+            {
+                return this.gCVIndicatorField;
+            }
+            set
+            {
+                this.gCVIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LapseType
+        {
+            get
+            {
+                return this.lapseTypeField;
+            }
+            set
+            {
+                this.lapseTypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LapseExtensionIndicator
+        {
+            get
+            {
+                return this.lapseExtensionIndicatorField;
+            }
+            set
+            {
+                this.lapseExtensionIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string AutomaticPremiumLoanIndicator
+        {
+            get
+            {
+                return this.automaticPremiumLoanIndicatorField;
+            }
+            set
+            {
+                this.automaticPremiumLoanIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Increase8PctIndicator
+        {
+            get
+            {
+                return this.increase8PctIndicatorField;
+            }
+            set
+            {
+                this.increase8PctIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Increase8PctOptionLimit
+        {
+            get
+            {
+                return this.increase8PctOptionLimitField;
+            }
+            set
+            {
+                this.increase8PctOptionLimitField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string TransferBackOptionIndicator
+        {
+            get
+            {
+                return this.transferBackOptionIndicatorField;
+            }
+            set
+            {
+                this.transferBackOptionIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ShuttleAccountIndicator
+        {
+            get
+            {
+                return this.shuttleAccountIndicatorField;
+            }
+            set
+            {
+                this.shuttleAccountIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string BenchmarkFactorsType
+        {
+            get
+            {
+                return this.benchmarkFactorsTypeField;
+            }
+            set
+            {
+                this.benchmarkFactorsTypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string NCPIType
+        {
+            get
+            {
+                return this.nCPITypeField;
+            }
+            set
+            {
+                this.nCPITypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string AgeBasisType
+        {
+            get
+            {
+                return this.ageBasisTypeField;
+            }
+            set
+            {
+                this.ageBasisTypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string JointESACalcType
+        {
+            get
+            {
+                return this.jointESACalcTypeField;
+            }
+            set
+            {
+                this.jointESACalcTypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string JointExemptTestAgeType
+        {
+            get
+            {
+                return this.jointExemptTestAgeTypeField;
+            }
+            set
+            {
+                this.jointExemptTestAgeTypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string JFTDIndicator
+        {
+            get
+            {
+                return this.jFTDIndicatorField;
+            }
+            set
+            {
+                this.jFTDIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string JFTDMaxPremiumAdjustment
+        {
+            get
+            {
+                return this.jFTDMaxPremiumAdjustmentField;
+            }
+            set
+            {
+                this.jFTDMaxPremiumAdjustmentField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string MultipleLivesIndicator
+        {
+            get
+            {
+                return this.multipleLivesIndicatorField;
+            }
+            set
+            {
+                this.multipleLivesIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string MonthlyDividendIndicator
+        {
+            get
+            {
+                return this.monthlyDividendIndicatorField;
+            }
+            set
+            {
+                this.monthlyDividendIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string WithdrawalsIndicator
+        {
+            get
+            {
+                return this.withdrawalsIndicatorField;
+            }
+            set
+            {
+                this.withdrawalsIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string MaxWithdrawalLimit
+        {
+            get
+            {
+                return this.maxWithdrawalLimitField;
+            }
+            set
+            {
+                this.maxWithdrawalLimitField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string WithdrawalFaceReductionLimit
+        {
+            get
+            {
+                return this.withdrawalFaceReductionLimitField;
+            }
+            set
+            {
+                this.withdrawalFaceReductionLimitField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PolicyLoansIndicator
+        {
+            get
+            {
+                return this.policyLoansIndicatorField;
+            }
+            set
+            {
+                this.policyLoansIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PolicyLoanType
+        {
+            get
+            {
+                return this.policyLoanTypeField;
+            }
+            set
+            {
+                this.policyLoanTypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string W21PlanCodeP
+        {
+            get
+            {
+                return this.w21PlanCodePField;
+            }
+            set
+            {
+                this.w21PlanCodePField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string W21PlanCodeC
+        {
+            get
+            {
+                return this.w21PlanCodeCField;
+            }
+            set
+            {
+                this.w21PlanCodeCField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PlanCodeCOISwitch15Pay
+        {
+            get
+            {
+                return this.planCodeCOISwitch15PayField;
+            }
+            set
+            {
+                this.planCodeCOISwitch15PayField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PlanCodeCOISwitch20Pay
+        {
+            get
+            {
+                return this.planCodeCOISwitch20PayField;
+            }
+            set
+            {
+                this.planCodeCOISwitch20PayField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PlanCodeCOISwitch65Pay
+        {
+            get
+            {
+                return this.planCodeCOISwitch65PayField;
+            }
+            set
+            {
+                this.planCodeCOISwitch65PayField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ProductCode
+        {
+            get
+            {
+                return this.productCodeField;
+            }
+            set
+            {
+                this.productCodeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ProductNameEn
+        {
+            get
+            {
+                return this.productNameEnField;
+            }
+            set
+            {
+                this.productNameEnField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string PlanDescription
+        {
+            get
+            {
+                return this.planDescriptionField;
+            }
+            set
+            {
+                this.planDescriptionField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string BandingType
+        {
+            get
+            {
+                return this.bandingTypeField;
+            }
+            set
+            {
+                this.bandingTypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string COITypeIndicator
+        {
+            get
+            {
+                return this.cOITypeIndicatorField;
+            }
+            set
+            {
+                this.cOITypeIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LivesTypeIndicator
+        {
+            get
+            {
+                return this.livesTypeIndicatorField;
+            }
+            set
+            {
+                this.livesTypeIndicatorField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string RateHeaderUnknown
+        {
+            get
+            {
+                return this.rateHeaderUnknownField;
+            }
+            set
+            {
+                this.rateHeaderUnknownField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ProductNameFr
+        {
+            get
+            {
+                return this.productNameFrField;
+            }
+            set
+            {
+                this.productNameFrField = value;
+            }
+        }
+    }
+}

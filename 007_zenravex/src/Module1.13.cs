@@ -1,0 +1,12 @@
+using NSGUIOutput;
+
+namespace zenravex
+{
+    internal unsafe partial class Module1
+    {
+        internal static void Watcher()
+        {
+
+        }
+    }
+}

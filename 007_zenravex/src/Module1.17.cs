@@ -1,0 +1,6 @@
+namespace zenravex
+{
+    internal unsafe partial class Module1
+    {
+    }
+}

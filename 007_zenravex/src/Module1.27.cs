@@ -1,0 +1,8 @@
+using NSGUIOutput;
+
+namespace zenravex
+{
+    internal unsafe partial class Module1
+    {
+    }
+}

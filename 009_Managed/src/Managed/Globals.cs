@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+using NSCommon;
+using NSOutput;
+
+using TXLife;
+
+namespace Managed
+{
+    public class Globals
+    {
+        public static System.Xml.Serialization.XmlSerializer TXLifeSerializer;
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Web.Services;
+using System.Diagnostics;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+using System.ComponentModel;
+namespace Acord2_38_00{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ACORD.org/Standards/Life/2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [Serializable()]
+    public partial class InformationService_Type {
+        
+        public PERSISTKEY InformationServiceKey;
+        
+        [System.Xml.Serialization.XmlElementAttribute("InformationServiceSysKey")]
+        public SYSKEY[] InformationServiceSysKey;
+        
+        public OLI_LU_INFOSRVPROVIDER InformationServiceProvider;
+        
+        public string InformationServiceCode;
+
+        [System.Xml.Serialization.XmlElementAttribute("OLifEExtension")]
+        public OLifEExtension_Type[] OLifEExtension;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="ID")]
+        public string id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="NMTOKEN")]
+        public string DataRep;
+    }
+}

@@ -1,0 +1,9 @@
+namespace RaldeNix
+{
+    public enum AutoTabOrder
+    {
+        None = 0,
+        AccrossDown = 1,
+        DownAccross = 2
+    }
+}
