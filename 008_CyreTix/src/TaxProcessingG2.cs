@@ -36,9 +36,9 @@ namespace CyreTix
             {
                 TaxUtils.Trace(settings, string.Format("[MaxPrem] AFPrev3 = {0}", policy.AFPrev3));
                 if (bEOY == false)
-                    dBM = decimal.Min(dBM, decimal.Max(CalcBenchmark(settings, policy, true, true, YC), (decimal)policy.AFPrev3 * 2.5m));
+                    dBM = Math.Min(dBM, Math.Max(CalcBenchmark(settings, policy, true, true, YC), (decimal)policy.AFPrev3 * 2.5m));
                 else
-                    dBM = decimal.Min(dBM, (decimal)policy.AFPrev3 * 2.5m);
+                    dBM = Math.Min(dBM, (decimal)policy.AFPrev3 * 2.5m);
                 TaxUtils.Trace(settings, string.Format("[MaxPrem] BM after 250 rule adjustments = {0}", dBM));
             }
 
@@ -46,7 +46,7 @@ namespace CyreTix
 
             SetMaxPremiumComponents(settings, policy, out dSurrenderCharges, out dFaceAmount, out dDeathBenefit);
             if (policy.DBType == TaxDeathBenefitType.Level)
-                dBM = decimal.Min(dBM, dSurrenderCharges);
+                dBM = Math.Min(dBM, dSurrenderCharges);
             if (bEOY == false)
             {
                 dTotalCOI = policy.TotalCOI;
@@ -58,14 +58,14 @@ namespace CyreTix
             TaxUtils.Trace(settings, string.Format("[MaxPrem] EstTotalCOI = {0}, EstBonusIncentive = {1}, InterestRate = {2}, Prorated fraction = {3}", dTotalCOI, dTotalBonusIncentive, dInterestRate, dProRatedFraction));
 
             var dMEP = decimal.Round((dBM - policy.GuaranteedCashValue + policy.SurrenderCharges - dTotalBonusIncentive + dTotalCOI - policy.AccountValue * (decimal)Math.Pow(dInterestRate, dProRatedFraction)) / (decimal)(policy.PremiumNetRate * Math.Pow(dInterestRate, dProRatedFraction)), 2);
-            dMEP = decimal.Max(dMEP, 0);
+            dMEP = Math.Max(dMEP, 0);
             TaxUtils.Trace(settings, String.Format("[MaxPrem] MEP = {0}", dMEP));
             if (policy.DBType == TaxDeathBenefitType.Premium)
             {
-                var dMEPForMaxTotalDB = (decimal.Max(1, dTotalCOI - dTotalBonusIncentive) - policy.AccountValue) / (decimal)policy.PremiumNetRate;
+                var dMEPForMaxTotalDB = (Math.Max(1, dTotalCOI - dTotalBonusIncentive) - policy.AccountValue) / (decimal)policy.PremiumNetRate;
                 var dMEPForMinPremiumSurrender = policy.SurrenderCharges > 0 ? policy.AccumulatedMinPremium - policy.AccumulatedShelteredPremiumForPremiumProtectorDB + policy.AccumulatedWithdrawalsFromPolicy : 0;
-                dMEP = decimal.Max(dMEP, dMEPForMaxTotalDB);
-                dMEP = decimal.Max(dMEP, dMEPForMinPremiumSurrender);
+                dMEP = Math.Max(dMEP, dMEPForMaxTotalDB);
+                dMEP = Math.Max(dMEP, dMEPForMinPremiumSurrender);
                 TaxUtils.Trace(settings, String.Format("[MaxPrem] MEP after max premium DB Type adjustment = {0}", dMEP));
             }
             policy.MaxExemptPremium = dMEP;
@@ -106,10 +106,10 @@ namespace CyreTix
                                 break;
                             case TaxDeathBenefitType.Level:
                             case TaxDeathBenefitType.Inflation:
-                                dCovDB = decimal.Max(0, covLayer.FaceAmount - decimal.Max(0, dCovAV - covLayer.SurrenderCharges));
+                                dCovDB = Math.Max(0, covLayer.FaceAmount - Math.Max(0, dCovAV - covLayer.SurrenderCharges));
                                 break;
                             case TaxDeathBenefitType.Premium:
-                                dCovDB = decimal.Max(0, covLayer.FaceAmount + policy.AccumulatedShelteredPremiumForPremiumProtectorDB * covLayer.PremiumWeight - decimal.Max(0, dCovAV - covLayer.SurrenderCharges));
+                                dCovDB = Math.Max(0, covLayer.FaceAmount + policy.AccumulatedShelteredPremiumForPremiumProtectorDB * covLayer.PremiumWeight - Math.Max(0, dCovAV - covLayer.SurrenderCharges));
                                 break;
                         }
                     }
@@ -195,7 +195,7 @@ namespace CyreTix
                         {
                             decimal dDBPrev = etp.Amount;
                             etp.Amount += TaxUtils.RoundUp(dExcessOverBM / (decimal)(policy.RedateETPs ? etp.RatesIfRedated[YC] : etp.Rates[YC]), 2);
-                            etp.Amount = decimal.Min(etp.Amount, totalBaseRoom);
+                            etp.Amount = Math.Min(etp.Amount, totalBaseRoom);
                             cov.TaxDeathBenefit += etp.Amount - dDBPrev;
                             TaxUtils.Trace(settings, string.Format("ETP [Current amount = {0}, Increased Amount = {1}, Rate = {2}, RateIfRedated = {3}]", dDBPrev, etp.Amount, etp.Rates[YC], etp.RatesIfRedated[YC]));
                             cov.TaxFaceIncrease = true;
@@ -234,7 +234,7 @@ namespace CyreTix
                             else
                             {
                                 etp.Amount += decimal.Round((dXferOutFromSideAccount - dExcessOverAF) / (decimal)(policy.RedateETPs ? etp.RatesIfRedated[YC] : etp.Rates[YC]), 2);
-                                etp.Amount = decimal.Min(etp.Amount, totalBaseRoom);
+                                etp.Amount = Math.Min(etp.Amount, totalBaseRoom);
                                 TaxUtils.Trace(settings, string.Format("ETP [Current amount = {0}, Increased Amount = {1}, Rate = {2}, RateIfRedated = {3}]", dDBPrev, etp.Amount, etp.Rates[YC], etp.RatesIfRedated[YC]));
                                 cov.TaxFaceIncrease = true;
                             }
@@ -266,10 +266,10 @@ namespace CyreTix
                                 break;
                             case TaxDeathBenefitType.Level:
                             case TaxDeathBenefitType.Inflation:
-                                cov.TaxDeathBenefit = decimal.Max(cov.DeathBenefit, dCovAV);
+                                cov.TaxDeathBenefit = Math.Max(cov.DeathBenefit, dCovAV);
                                 break;
                             case TaxDeathBenefitType.Premium:
-                                cov.TaxDeathBenefit = decimal.Max(decimal.Round(cov.FaceAmount + policy.AccumulatedShelteredPremiumForPremiumProtectorDB * cov.PremiumWeight, 2), dCovAV);
+                                cov.TaxDeathBenefit = Math.Max(decimal.Round(cov.FaceAmount + policy.AccumulatedShelteredPremiumForPremiumProtectorDB * cov.PremiumWeight, 2), dCovAV);
                                 break;
                         }
                         TaxUtils.Trace(settings, string.Format("Coverage [AV = {0}, DB = {1}, DB Previous = {2}]", dCovAV, cov.TaxDeathBenefit, cov.DeathBenefit));
@@ -397,7 +397,7 @@ namespace CyreTix
                 {
                     dBMRedated = CalcBenchmark(settings, policy, false, true, YC);
                     TaxUtils.Trace(settings, string.Format("[250Rule] Fail subsequent 320 test, BM320 = {0}, BMRedated = {1}", dBMPrev320, dBMRedated));
-                    if (dBMRedated > decimal.Max(dBenchmark250Test, dBMPrev320))
+                    if (dBMRedated > Math.Max(dBenchmark250Test, dBMPrev320))
                     {
                         TaxUtils.Trace(settings, string.Format("[250Rule] Fail BM redate test, redate ETPs",
                             policy.PolicyYear));
@@ -406,7 +406,7 @@ namespace CyreTix
                     }
                     else
                     {
-                        policy.XferToSideAccount250Rule = decimal.Min(dAccumulatedFunds - decimal.Max(dBenchmark250Test, dBMPrev320), policy.AccountValue);
+                        policy.XferToSideAccount250Rule = Math.Min(dAccumulatedFunds - Math.Max(dBenchmark250Test, dBMPrev320), policy.AccountValue);
                         TaxUtils.Trace(settings, string.Format("[250Rule] Pass BM redate test, transfer out {0}", policy.XferToSideAccount250Rule));
                         policy.AccountValue -= policy.XferToSideAccount250Rule;
                         policy.AccumulatedShelteredPremiumForPremiumProtectorDB -= policy.XferToSideAccount250Rule;
@@ -431,7 +431,7 @@ namespace CyreTix
             {
                 if (settings.ExcessIncreaseHandling == TaxExcessIncreaseHandling.ApplyLimit)
                 {
-                    policy.XferToSideAccountDBLimit = decimal.Min(dExcessTotalDeathBenefit, policy.AccountValue);
+                    policy.XferToSideAccountDBLimit = Math.Min(dExcessTotalDeathBenefit, policy.AccountValue);
                     if ((policy.DBType == TaxDeathBenefitType.Premium) && (dAccumulatedFunds < policy.XferToSideAccountDBLimit))
                         policy.XferToSideAccountDBLimit = policy.AccumulatedShelteredPremiumForPremiumProtectorDB - policy.AccumulatedMinPremium;
                     TaxUtils.Trace(settings, string.Format("[MaxDB] Transfer out {0}", policy.XferToSideAccountDBLimit));
@@ -461,7 +461,7 @@ namespace CyreTix
                 TaxUtils.Trace(settings, string.Format("[ExTest] AF (post increase) = {0}, BM = {1}", dAccumulatedFunds, dBenchmark));
                 if (dAccumulatedFunds > dBenchmark)
                 {
-                    policy.XferToSideAccountExTest = decimal.Min(dAccumulatedFunds - dBenchmark, policy.AccountValue);
+                    policy.XferToSideAccountExTest = Math.Min(dAccumulatedFunds - dBenchmark, policy.AccountValue);
                     if ((policy.DBType == TaxDeathBenefitType.Premium) && (dAccumulatedFunds < policy.XferToSideAccountDBLimit))
                         policy.XferToSideAccountExTest = policy.AccumulatedShelteredPremiumForPremiumProtectorDB - policy.AccumulatedMinPremium;
                     TaxUtils.Trace(settings, string.Format("[ExTest] Transfer out {0}", policy.XferToSideAccountExTest));
@@ -491,7 +491,7 @@ namespace CyreTix
                 TaxUtils.Trace(settings, string.Format("SetPolicyExemptTransfer...Not applicable.", policy.PolicyYear));
                 return;
             }
-            policy.XferFromSideAccountEOY = decimal.Min(policy.SideAccountValue, policy.MaxExemptPremium);
+            policy.XferFromSideAccountEOY = Math.Min(policy.SideAccountValue, policy.MaxExemptPremium);
             if (policy.FaceAdjustmentType == TaxFaceAdjustmentType.Increase)
             {
                 IncreaseDBForPolicyExemptTransfer(settings, policy);

@@ -7,6 +7,7 @@ namespace CyreTix
         ACBFinal = 1,
         MaxPremium = 2,
         ExemptTest = 3,
+        Forward = 4,
     }
     public enum TaxCoverageStatus : int
     {
@@ -21,6 +22,7 @@ namespace CyreTix
         Term = 2,
         Child = 3,
         Fund = 4,
+        BaseLevel = 5,
     }
     public enum TaxDeathBenefitType : int
     {
