@@ -9,6 +9,7 @@ using System.Reflection;
 
 using TD.SandBar;
 using TD.SandDock;
+using ToolBarTextAlign = TD.SandBar.ToolBarTextAlign;
 
 using Microsoft.Win32;
 

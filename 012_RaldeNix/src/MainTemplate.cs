@@ -18,6 +18,9 @@ using System.Runtime.Serialization.Formatters.Binary;	// For serialization.
 
 using TD.SandBar;
 using TD.SandDock;
+using ToolBar = TD.SandBar.ToolBar;
+using StatusBar = TD.SandBar.StatusBar;
+using MenuBar = TD.SandBar.MenuBar;
 using Divelements.SandGrid;
 
 using NSCommon;
@@ -2427,10 +2430,11 @@ namespace RaldeNix
 		public Control GetNextTabStop(Form form, Control currentControl, bool bForward)
 		{
 			Control nextControl = currentControl;
+			bool bProcessGrid;
 
 			do
 			{
-				bool bProcessGrid = false;
+				bProcessGrid = false;
 
 				nextControl = form.GetNextControl(nextControl, bForward);
 
