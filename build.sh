@@ -15,8 +15,8 @@ dotnet build -nologo -v q Main.sln
 export MONO_IOMAP=all
 case "$1" in
   test)
-    mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" bin/Tests/Tests.dll -noshadow -parallel none | tee /tmp/xunit.out
+    xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" bin/Tests/Tests.dll -noshadow -parallel none | tee /tmp/xunit.out
     awk '/Tests  Total:/ { gsub(",", ""); print $3 - $5 - $7 - $9 " passed, " $5 + $7 " failed" }' /tmp/xunit.out ;;
   start)
-    xvfb-run -a mono bin/Start/Start.exe ;;
+    cd bin/zaltelor && xvfb-run -a mono zaltelor.exe ;;
 esac

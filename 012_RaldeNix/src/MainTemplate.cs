@@ -920,7 +920,7 @@ namespace RaldeNix
 		private void SetInitialDir(string sPath)
 		{
 			//	Set current directory to app path.
-			sPath = sPath.Substring(0, sPath.LastIndexOf('\\'));
+			sPath = sPath.Substring(0, sPath.LastIndexOf(Path.DirectorySeparatorChar));
 			Directory.SetCurrentDirectory (sPath);
 		}
 
@@ -1023,7 +1023,7 @@ namespace RaldeNix
 					ModuleNamespace = module.GuiAssembly.Namespace;
 				}
 
-				Directory.SetCurrentDirectory(ShellGuiAssembly.Location.Substring(0, ShellGuiAssembly.Location.LastIndexOf('\\')));
+				Directory.SetCurrentDirectory(ShellGuiAssembly.Location.Substring(0, ShellGuiAssembly.Location.LastIndexOf(Path.DirectorySeparatorChar)));
 
 				if (!module.shell)
 				{
@@ -1137,7 +1137,7 @@ namespace RaldeNix
 			sModule = sModule.ToLower();
 			module = ModuleInfo[sModule];
 
-			Directory.SetCurrentDirectory(ShellGuiAssembly.Location.Substring(0, ShellGuiAssembly.Location.LastIndexOf('\\')));
+			Directory.SetCurrentDirectory(ShellGuiAssembly.Location.Substring(0, ShellGuiAssembly.Location.LastIndexOf(Path.DirectorySeparatorChar)));
 
 			if (!module.shell)
 			{

@@ -19,7 +19,7 @@ namespace TD.SandDock
 
     public delegate void DockControlClosingEventHandler(object sender, DockControlClosingEventArgs e);
 
-    public class DockControl : Panel
+    public class DockControl : UserControl
     {
         public Guid Guid { get; set; } = Guid.NewGuid();
         public SandDockManager Manager { get; set; }
