@@ -12,7 +12,7 @@ using Managed;
 
 namespace NSDynamic
 {
-  public static class NSRuntime
+  public static partial class NSRuntime
   {
     #region API Methods
 
@@ -156,8 +156,6 @@ namespace NSDynamic
       }
       return ledgerDurations;
     }
-
-    private const string CMD_INSERT = "@insert.*";
 
     public static MemoryStream PostProcessReport(ParameterHelper p, ManagedVar m, MemoryStream[] pdfStreams, MemoryStream msLicense)
     {
