@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -17,19 +18,7 @@ namespace RaldeNix
 
 			foreach (ToolbarItemBase item in tbItems)
 			{
-				bool bHide = false;
-
-				if (cmdHideList != null)
-				{
-					foreach (string cmd in cmdHideList)
-					{
-						if (item.Tag != null && item.Tag.ToString() == cmd)
-						{
-							bHide = true;
-							break;
-						}
-					}
-				}
+				bool bHide = cmdHideList != null && item.Tag != null && Array.IndexOf(cmdHideList, item.Tag.ToString()) >= 0;
 
 				item.Visible = !bHide;
 			}

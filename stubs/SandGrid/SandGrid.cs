@@ -73,15 +73,6 @@ namespace Divelements.SandGrid
     {
         private object value;
 
-        public GridCell()
-        {
-        }
-
-        public GridCell(object value)
-        {
-            this.value = value;
-        }
-
         public GridRow ParentRow { get; internal set; }
         public GridColumn ParentColumn => ParentRow?.Grid?.Columns[ParentRow.Cells.IndexOf(this)];
         public Color ForeColor { get; set; } = SystemColors.WindowText;
@@ -322,7 +313,7 @@ namespace Divelements.SandGrid
             Invalidate();
         }
 
-        public void SelectElement(GridElement element, bool raiseEvent = true)
+        public void SelectElement(GridElement element)
         {
             selected.Clear();
             if (element != null)
@@ -331,10 +322,7 @@ namespace Divelements.SandGrid
             }
             FocusedElement = element as FocusableGridElement;
             Invalidate();
-            if (raiseEvent)
-            {
-                SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
-            }
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
 
         public void ScrollElementIntoView(GridElement element)
