@@ -118,4 +118,24 @@ namespace NSCommon
     {
         TypeVar = 0
     }
+
+    public enum MsgType
+    {
+        MSG_INIT = 0,
+        MSG_EXIT,
+        MSG_SWITCHFROM,
+        MSG_SWITCHTO,
+        MSG_NAV,
+        MSG_REFRESH,
+        MSG_UPDATE,
+        MSG_EVENT,
+        MSG_SPREADCHNG,
+        MSG_SPREADCELL
+    }
+
+    public enum AppLogTypes
+    {
+        SESSION,
+        ALL
+    }
 }

@@ -3035,7 +3035,7 @@ namespace RaldeNix
         {
             int i;
 
-            foreach (Control c in formControls)
+            foreach (Control c in new System.Collections.ArrayList(formControls))
             {
                 // Count controls un-handled my the GUI Framework
                 if (AppTemplate.IsWelnotor(c.Name))

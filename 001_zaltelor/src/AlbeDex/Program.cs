@@ -36,6 +36,8 @@ namespace AlbeDex
 			MainTemplate mainTemplate = new MainTemplate("zaltelor", mainFrame, dictEvents);
 			mainFrame.FormClosing += mainTemplate.OnFormClosing;
 			mainFrame.Activated += mainTemplate.OnFormActivated;
+			mainTemplate.Comm = new CommWrapper("zaltelor", "zaltelor.exe", true);
+			mainFrame.Load += (sender, e) => mainTemplate.AddNewDocument(null, null);
 
 			Application.Run(mainFrame);
 		}

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using NSCommon;
+using RaldeNix;
+using TD.SandDock;
+using Xunit;
+
+public class DocumentTests
+{
+    [Fact]
+    public void DocumentOpensMainFormKeepsEnteredValueAndCloses()
+    {
+        string sDir = Directory.GetCurrentDirectory();
+        try
+        {
+            Form frame = new Form();
+            Dictionary<string, object> events = new Dictionary<string, object>();
+            events["AppFormCreatedEventHandler"] = new AppFormCreatedEventHandler((sender, e) => true);
+            events["AppDocStateEventHandler"] = new AppDocStateEventHandler((sender, e) => { });
+            MainTemplate main = new MainTemplate("zaltelor", frame, events);
+            main.ModuleGuiAssembly = main.ShellGuiAssembly = typeof(zaltelor.FormRegular).Assembly;
+            main.Comm = new CommWrapper("zaltelor", main.ModuleGuiAssembly.Location, true);
+
+            main.AddNewDocument(null, null);
+
+            DockControl doc = main.DocContainer.Manager.Documents[0];
+            FormTemplate ft = (FormTemplate)doc.Tag;
+            Control rate = ft.FlattenedControls["V_vdBankLoanRate"];
+            Request request = new Request { SessionID = doc.Guid.ToString(), MsgType = "MSG_EVENT", Field = "V_vdBankLoanRate", Value = "5.25" };
+            Response response = null;
+            main.Comm.Engine.AppRequest(request, ref response);
+            rate.Text = "";
+            ft.InitForm(false);
+            Assert.Equal("5.25", rate.Text);
+
+            doc.Close();
+            Assert.DoesNotContain(doc.Guid.ToString(), ElroFen.AppData.PELSALIADocuments.Keys);
+            main.LogFile.Close();
+        }
+        finally
+        {
+            Directory.SetCurrentDirectory(sDir);
+        }
+    }
+}
