@@ -36,7 +36,9 @@ public class DocumentTests
             Assert.Equal("5.25", rate.Text);
 
             doc.Close();
-            Assert.DoesNotContain(doc.Guid.ToString(), ElroFen.AppData.PELSALIADocuments.Keys);
+            request.MsgType = "MSG_REFRESH";
+            request.FormFields = new string[] { "V_vdBankLoanRate" };
+            Assert.Throws<KeyNotFoundException>(() => main.Comm.Engine.AppRequest(request, ref response));
             main.LogFile.Close();
         }
         finally

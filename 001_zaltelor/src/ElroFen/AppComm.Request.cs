@@ -31,12 +31,12 @@ namespace ElroFen
             switch (AppData.MsgType[oRequest.MsgType])
             {
                 case MsgType.MSG_INIT:
-                    AppData.PELSALIADocuments[oRequest.SessionID] = NativeGlobals.DocumentOpen(oRequest.SessionID);
+                    AppData.PELSALIADocuments[oRequest.SessionID] = Module1.DocumentOpen(oRequest.SessionID);
                     oResponse.Navigation = new NavData { Form = MainForm };
                     break;
 
                 case MsgType.MSG_EXIT:
-                    NativeGlobals.DocumentClose(AppData.PELSALIADocuments[oRequest.SessionID]);
+                    Module1.DocumentClose(AppData.PELSALIADocuments[oRequest.SessionID]);
                     AppData.PELSALIADocuments.Remove(oRequest.SessionID);
                     break;
 
@@ -56,7 +56,7 @@ namespace ElroFen
                     foreach (string sField in oRequest.FormFields ?? new string[0])
                     {
                         string sValue;
-                        if (sField != null && NativeGlobals.VarGet(sDocument, sField, out sValue))
+                        if (sField != null && Module1.VarGet(sDocument, sField, out sValue))
                         {
                             fields.Add(new FieldData { ID = sField, Value = sValue });
                         }
@@ -66,7 +66,7 @@ namespace ElroFen
 
                 case MsgType.MSG_EVENT:
                     sDocument = AppData.PELSALIADocuments[oRequest.SessionID];
-                    NativeGlobals.VarSet(sDocument, oRequest.Field, oRequest.Value);
+                    Module1.VarSet(sDocument, oRequest.Field, oRequest.Value);
                     oResponse.Fields = new FieldData[] { new FieldData { ID = oRequest.Field, Value = oRequest.Value } };
                     break;
             }

@@ -19,13 +19,13 @@ namespace ElroFen
         {
             try
             {
-                NativeGlobals.PELSALIAExit();
+                Module1.NISExit();
             }
             catch (Exception ex)
             {
                 // When native mode is 0, the exit failure is swallowed without being logged.
-                if (NativeGlobals.giNativeMode == 0) return;
-                NativeGlobals.ExploreException(AppLogTypes.ALL, ex);
+                if (Module1.giNativeMode == 0) return;
+                Module1.ExploreException(AppLogTypes.ALL, ex);
                 throw ex;
             }
         }
@@ -35,13 +35,13 @@ namespace ElroFen
             if (e != null)
             {
                 // The event log is written when either flag is set.
-                if (NativeGlobals.gbRestrictedTracing || NativeGlobals.gbEventLogTracing)
+                if (Module1.gbRestrictedTracing || Module1.gbEventLogTracing)
                 {
-                    NativeGlobals.WriteExceptionToEventLog(e);
+                    Module1.WriteExceptionToEventLog(e);
                 }
                 // The session log is skipped under restricted tracing unless development mode is
                 // on.
-                if (!NativeGlobals.gbRestrictedTracing || NativeGlobals.giDevelopmentMode != 0)
+                if (!Module1.gbRestrictedTracing || Module1.giDevelopmentMode != 0)
                 {
                     WriteLogEntry(sSessionID, AppLogTypes.SESSION, e.Message);
                     WriteLogEntry(sSessionID, AppLogTypes.SESSION, e.StackTrace);

@@ -15,6 +15,14 @@ namespace Managed
 			appComm = new ElroFen.AppComm();
 		}
 		
+		public void  AppInit(string sPath, short iNativeMode)
+		{
+			Settings settings = new Settings("ElroFen");
+			settings.Path = sPath;
+			Module1.giNativeMode = iNativeMode;
+			appComm.AppInit(settings);
+		}
+		
 		public void  AppExit()
 		{
 			appComm.AppExit();
@@ -94,6 +102,54 @@ namespace Managed
 				throw e;
 			}
 			return oSolveDeposits;
+		}
+		
+		public string CreateReport(System.Byte[] bytes, string sSessionId)
+		{
+			Module1.GetSessionCurrentNISDocument(sSessionId, "");
+			
+			try
+			{
+				Module1.ProductToVars(bytes);
+				return Module1.CreateReport();
+			}
+			catch (System.Exception e)
+			{
+				ElroFen.AppComm.AppExploreException("exception", e);
+				throw e;
+			}
+		}
+		
+		public double SolveForBankLoan(System.Byte[] bytes, short iScenario, string sSessionId)
+		{
+			Module1.GetSessionCurrentNISDocument(sSessionId, "");
+			
+			try
+			{
+				Module1.ProductToVars(bytes);
+				return Module1.SolveBankLoan(iScenario);
+			}
+			catch (System.Exception e)
+			{
+				ElroFen.AppComm.AppExploreException("exception", e);
+				throw e;
+			}
+		}
+		
+		public double GetAlternateLumpSum(System.Byte[] bytes, short iScenario, string sSessionId)
+		{
+			Module1.GetSessionCurrentNISDocument(sSessionId, "");
+			
+			try
+			{
+				Module1.ProductToVars(bytes);
+				return Module1.GetAltLumpSum(iScenario);
+			}
+			catch (System.Exception e)
+			{
+				ElroFen.AppComm.AppExploreException("exception", e);
+				throw e;
+			}
 		}
 		
 		public System.Byte[][] Calculate(System.Byte[] bytes, string sSessionId)

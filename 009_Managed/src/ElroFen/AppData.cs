@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 
 using NSCommon;
 using NSOutput;
-using TXLife;
 
 namespace ElroFen
 {

@@ -15,6 +15,14 @@ namespace Managed
             appComm = new AppComm();
         }
 
+        public void AppInit(string sPath)
+        {
+            //Executed once when the host loads the application from its directory
+            Settings settings = new Settings("Managed");
+            settings.Path = sPath;
+            appComm.AppInit(settings);
+        }
+
         public void AppExit()
         {
             //Executed when the application is shutting down

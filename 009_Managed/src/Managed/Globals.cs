@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using NSCommon;
 using NSOutput;
 
-using TXLife;
 
 namespace Managed
 {

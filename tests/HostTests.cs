@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using System.IO;
+using NorvoNo;
+using WelteRo;
+using Xunit;
+
+public class HostTests
+{
+    [Fact]
+    public void TermHostRunsAConceptCalculationInItsSession()
+    {
+        TermHost host = new TermHost();
+        host.AppInit(Directory.GetCurrentDirectory());
+        string sSession = host.SessionInit();
+        byte[] concept = { 1, 2, 3 };
+
+        Assert.Equal(concept, host.ConceptCalculate(concept, sSession));
+
+        host.SessionExit(sSession);
+        Assert.Throws<KeyNotFoundException>(() => host.ConceptCalculate(concept, sSession));
+        host.AppExit();
+    }
+
+    [Fact]
+    public void ConceptHostRunsAnIllustrationInItsSession()
+    {
+        ConceptHost host = new ConceptHost();
+        host.AppInit(Directory.GetCurrentDirectory());
+        string sSession = host.SessionInit();
+        byte[] product = { 4, 5 };
+
+        Assert.Equal(new byte[][] { product }, host.Calculate(product, sSession));
+
+        host.SessionExit(sSession);
+        Assert.Throws<KeyNotFoundException>(() => host.Calculate(product, sSession));
+        host.AppExit();
+    }
+}
