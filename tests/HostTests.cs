@@ -36,3 +36,18 @@ public class HostTests
         host.AppExit();
     }
 }
+
+public class AexWSTests
+{
+    [Fact]
+    public void Acord103IngestionReachesTheServerThatTheSettingNames()
+    {
+        using (AexWSService.AexWSServer server = new AexWSService.AexWSServer("http://localhost:8731/ET/AexWS/"))
+        {
+            AexWSService.AexWS client = new AexWSService.AexWS();
+
+            Assert.Equal("1", client.acord103Ingestion("<TXLife><TXLifeRequest/></TXLife>"));
+            Assert.Equal("<TXLife><TXLifeRequest/></TXLife>", server.Ingested[0]);
+        }
+    }
+}

@@ -20,9 +20,15 @@ public class AexWS : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
     private System.Threading.SendOrPostCallback acord103IngestionOperationCompleted;
     
+    // Read before SoapHttpClientProtocol starts, which under Mono hides the application's appSettings.
+    private static readonly string settingUrl = System.Configuration.ConfigurationManager.AppSettings["AexWSUrl"];
+    
     /// <remarks/>
     public AexWS() {
         this.Url = "https://staging.agreementexpress.net:443/ET/AexWS";
+        if (settingUrl != null) {
+            this.Url = settingUrl;
+        }
     }
     
     /// <remarks/>
@@ -72,6 +78,28 @@ public class AexWS : System.Web.Services.Protocols.SoapHttpClientProtocol {
     /// <remarks/>
     public new void CancelAsync(object userState) {
         base.CancelAsync(userState);
+    }
+}
+
+/// <remarks/>
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+public class acord103IngestionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal acord103IngestionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    /// <remarks/>
+    public string Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((string)(this.results[0]));
+        }
     }
 }
 }
