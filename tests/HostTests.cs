@@ -1,6 +1,9 @@
+extern alias ConceptEngine;
+
 using System.Collections.Generic;
 using System.IO;
 using NorvoNo;
+using RaldeNix;
 using WelteRo;
 using Xunit;
 
@@ -44,10 +47,26 @@ public class AexWSTests
     {
         using (AexWSService.AexWSServer server = new AexWSService.AexWSServer("http://localhost:8731/ET/AexWS/"))
         {
-            AexWSService.AexWS client = new AexWSService.AexWS();
+            ConceptEngine::AexWSService.AexWS client = new ConceptEngine::AexWSService.AexWS();
 
             Assert.Equal("1", client.acord103Ingestion("<TXLife><TXLifeRequest/></TXLife>"));
             Assert.Equal("<TXLife><TXLifeRequest/></TXLife>", server.Ingested[0]);
         }
+    }
+}
+
+public class TalrebexServiceEntryTests
+{
+    [Fact]
+    public void ServiceEntryIllustratesInTheShellEnginesSession()
+    {
+        new CommWrapper("zaltelor", typeof(zaltelor.FormRegular).Assembly.Location, true);
+        Managed.ServiceEntry entry = new Managed.ServiceEntry();
+        entry.SessionInit();
+
+        Assert.Equal("<TXLife/>", entry.Illustrate("<TXLife/>"));
+
+        entry.SessionExit();
+        Assert.Throws<KeyNotFoundException>(() => entry.SessionExit());
     }
 }

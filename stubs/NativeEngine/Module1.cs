@@ -29,7 +29,7 @@ namespace ElroFen
 
         public static string DocumentOpen(string sSessionID)
         {
-            documents[sSessionID] = new NISDocument();
+            current = documents[sSessionID] = new NISDocument();
             return sSessionID;
         }
 

@@ -9,7 +9,7 @@ using System.Security.Permissions;
 using System.Collections;
 using System.Threading;
 
-[assembly:CLSComplianceAttribute(true)]
+[assembly:CLSCompliantAttribute(true)]
 [assembly:ComVisibleAttribute(false)]
 [assembly:AssemblyTitleAttribute("")]
 [assembly:AssemblyTrademarkAttribute("")]
@@ -111,7 +111,7 @@ namespace Managed
                 oAppRequest.SessionID = this.sSessionId;
                 oAppRequest.MsgType = "MSG_INIT";
                 this.appComm.AppRequest(oAppRequest, oAppResponse);
-                Module1.ResetToDefaultCase(1, 1);
+                ElroFen.Module1.ResetToDefaultCase(1, 1);
             }
             catch (Exception exc)
             {
@@ -148,7 +148,7 @@ namespace Managed
             string returnValue = null;
             try
             {
-                returnValue = Module1.ProcessServiceRequest(sTXLifeIn);
+                returnValue = ElroFen.Module1.ProcessServiceRequest(sTXLifeIn);
             }
             catch (Exception exc)
             {

@@ -1,6 +1,4 @@
 using System;
-using NSFunctions;
-using ENV;
 
 namespace XL_WEBSERVICE
 {
