@@ -9,19 +9,46 @@ using Xunit;
 
 public class DocumentTests
 {
+    static MainTemplate StartShell()
+    {
+        Dictionary<string, object> events = new Dictionary<string, object>();
+        events["AppFormCreatedEventHandler"] = new AppFormCreatedEventHandler((sender, e) => true);
+        events["AppDocStateEventHandler"] = new AppDocStateEventHandler((sender, e) => { });
+        MainTemplate main = new MainTemplate("zaltelor", new Form(), events);
+        main.ModuleGuiAssembly = main.ShellGuiAssembly = typeof(zaltelor.FormRegular).Assembly;
+        main.Comm = new CommWrapper("zaltelor", main.ModuleGuiAssembly.Location, true);
+        return main;
+    }
+
+    [Fact]
+    public void SwitchingDocumentsMakesTheChosenOneActive()
+    {
+        string sDir = Directory.GetCurrentDirectory();
+        try
+        {
+            MainTemplate main = StartShell();
+            Assert.NotEqual(IntPtr.Zero, main.DocContainer.Handle);    // as in the shown main window
+            main.AddNewDocument(null, null);
+            main.AddNewDocument(null, null);
+            DockControl first = main.DocContainer.Manager.Documents[0];
+            Assert.Same(main.DocContainer.Manager.Documents[1], main.ActiveDocument);
+
+            first.Activate();
+            Assert.Same(first, main.ActiveDocument);
+            main.LogFile.Close();
+        }
+        finally
+        {
+            Directory.SetCurrentDirectory(sDir);
+        }
+    }
     [Fact]
     public void DocumentOpensMainFormKeepsEnteredValueAndCloses()
     {
         string sDir = Directory.GetCurrentDirectory();
         try
         {
-            Form frame = new Form();
-            Dictionary<string, object> events = new Dictionary<string, object>();
-            events["AppFormCreatedEventHandler"] = new AppFormCreatedEventHandler((sender, e) => true);
-            events["AppDocStateEventHandler"] = new AppDocStateEventHandler((sender, e) => { });
-            MainTemplate main = new MainTemplate("zaltelor", frame, events);
-            main.ModuleGuiAssembly = main.ShellGuiAssembly = typeof(zaltelor.FormRegular).Assembly;
-            main.Comm = new CommWrapper("zaltelor", main.ModuleGuiAssembly.Location, true);
+            MainTemplate main = StartShell();
 
             main.AddNewDocument(null, null);
 
@@ -39,6 +66,31 @@ public class DocumentTests
             request.MsgType = "MSG_REFRESH";
             request.FormFields = new string[] { "V_vdBankLoanRate" };
             Assert.Throws<KeyNotFoundException>(() => main.Comm.Engine.AppRequest(request, ref response));
+            main.LogFile.Close();
+        }
+        finally
+        {
+            Directory.SetCurrentDirectory(sDir);
+        }
+    }
+    [Fact]
+    public void EngineNavigationBuildsQuickQuoteAndReportDesignForms()
+    {
+        string sDir = Directory.GetCurrentDirectory();
+        try
+        {
+            MainTemplate main = StartShell();
+            main.AddNewDocument(null, null);
+            DockControl doc = main.DocContainer.Manager.Documents[0];
+
+            main.Navigate(new Response { Navigation = new NavData { Form = "FormQuickQuote" } }, doc);
+            FormTemplate ft = (FormTemplate)doc.Tag;
+            Assert.IsType<zaltelor.FormQuickQuote>(ft.form);
+            Assert.True(ft.FlattenedControls.ContainsKey("V_vzOwnerName"));
+
+            main.Navigate(new Response { Navigation = new NavData { Form = "FormReportDesignIF" } }, doc);
+            Assert.IsType<zaltelor.FormReportDesignIF>(((FormTemplate)doc.Tag).form);
+            doc.Close();
             main.LogFile.Close();
         }
         finally
