@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using NSCommon;
 using RaldeNix;
@@ -42,6 +43,7 @@ public class DocumentTests
             Directory.SetCurrentDirectory(sDir);
         }
     }
+
     [Fact]
     public void DocumentOpensMainFormKeepsEnteredValueAndCloses()
     {
@@ -55,16 +57,15 @@ public class DocumentTests
             DockControl doc = main.DocContainer.Manager.Documents[0];
             FormTemplate ft = (FormTemplate)doc.Tag;
             Control rate = ft.FlattenedControls["V_vdBankLoanRate"];
-            Request request = new Request { SessionID = doc.Guid.ToString(), MsgType = "MSG_EVENT", Field = "V_vdBankLoanRate", Value = "5.25" };
-            Response response = null;
-            main.Comm.Engine.AppRequest(request, ref response);
+            rate.Text = "5.25";    // entered, then focus leaves the box
+            typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rate, new object[] { EventArgs.Empty });
             rate.Text = "";
             ft.InitForm(false);
             Assert.Equal("5.25", rate.Text);
 
             doc.Close();
-            request.MsgType = "MSG_REFRESH";
-            request.FormFields = new string[] { "V_vdBankLoanRate" };
+            Request request = new Request { SessionID = doc.Guid.ToString(), MsgType = "MSG_REFRESH", FormFields = new string[] { "V_vdBankLoanRate" } };
+            Response response = null;
             Assert.Throws<KeyNotFoundException>(() => main.Comm.Engine.AppRequest(request, ref response));
             main.LogFile.Close();
         }
@@ -73,6 +74,7 @@ public class DocumentTests
             Directory.SetCurrentDirectory(sDir);
         }
     }
+
     [Fact]
     public void EngineNavigationBuildsQuickQuoteAndReportDesignForms()
     {

@@ -56,9 +56,11 @@ namespace ElroFen
                     foreach (string sField in oRequest.FormFields ?? new string[0])
                     {
                         string sValue;
-                        if (sField != null && Module1.VarGet(sDocument, sField, out sValue))
-                        {
-                            fields.Add(new FieldData { ID = sField, Value = sValue });
+                        int iIndex;
+                        if (sField != null)
+                        {	// Every field of the form is answered, so the shell wires each control's input event.
+                            Module1.VarGet(sDocument, sField, out sValue);
+                            fields.Add(new FieldData { ID = sField, Value = sValue ?? "", Index = int.TryParse(sValue, out iIndex) ? iIndex : -1 });
                         }
                     }
                     oResponse.Fields = fields.ToArray();
