@@ -100,4 +100,28 @@ public class DocumentTests
             Directory.SetCurrentDirectory(sDir);
         }
     }
+    [Fact]
+    public void ChosenScenarioTabReachesTheEngine()
+    {
+        string sDir = Directory.GetCurrentDirectory();
+        try
+        {
+            MainTemplate main = StartShell();
+            main.AddNewDocument(null, null);
+            DockControl doc = main.DocContainer.Manager.Documents[0];
+            TabControl scenarios = (TabControl)((FormTemplate)doc.Tag).FlattenedControls["V_voScenario"];
+
+            Assert.NotEqual(IntPtr.Zero, scenarios.Handle);    // as in the shown main window
+            scenarios.SelectedIndex = 2;
+            Request request = new Request { SessionID = doc.Guid.ToString(), MsgType = "MSG_REFRESH", FormFields = new string[] { "V_voScenario" } };
+            Response response = null;
+            main.Comm.Engine.AppRequest(request, ref response);
+            Assert.Equal(2, response.Fields[0].Index);
+            main.LogFile.Close();
+        }
+        finally
+        {
+            Directory.SetCurrentDirectory(sDir);
+        }
+    }
 }
