@@ -10,32 +10,19 @@ using Xunit;
 
 public class DocumentTests
 {
-    static MainTemplate StartShell()
-    {
-        Dictionary<string, object> events = new Dictionary<string, object>();
-        events["AppFormCreatedEventHandler"] = new AppFormCreatedEventHandler((sender, e) => true);
-        events["AppDocStateEventHandler"] = new AppDocStateEventHandler((sender, e) => { });
-        MainTemplate main = new MainTemplate("zaltelor", new Form(), events);
-        main.ModuleGuiAssembly = main.ShellGuiAssembly = typeof(zaltelor.FormRegular).Assembly;
-        main.Comm = new CommWrapper("zaltelor", main.ModuleGuiAssembly.Location, true);
-        return main;
-    }
-
-    [Fact]
-    public void SwitchingDocumentsMakesTheChosenOneActive()
+    //  Runs a test on the shell as the start builds it, then restores the directory that the shell changes.
+    static void WithShell(Action<MainTemplate> test)
     {
         string sDir = Directory.GetCurrentDirectory();
         try
         {
-            MainTemplate main = StartShell();
-            Assert.NotEqual(IntPtr.Zero, main.DocContainer.Handle);    // as in the shown main window
-            main.AddNewDocument(null, null);
-            main.AddNewDocument(null, null);
-            DockControl first = main.DocContainer.Manager.Documents[0];
-            Assert.Same(main.DocContainer.Manager.Documents[1], main.ActiveDocument);
-
-            first.Activate();
-            Assert.Same(first, main.ActiveDocument);
+            Dictionary<string, object> events = new Dictionary<string, object>();
+            events["AppFormCreatedEventHandler"] = new AppFormCreatedEventHandler((sender, e) => true);
+            events["AppDocStateEventHandler"] = new AppDocStateEventHandler((sender, e) => { });
+            MainTemplate main = new MainTemplate("zaltelor", new Form(), events);
+            main.ModuleGuiAssembly = main.ShellGuiAssembly = typeof(zaltelor.FormRegular).Assembly;
+            main.Comm = new CommWrapper("zaltelor", main.ModuleGuiAssembly.Location, true);
+            test(main);
             main.LogFile.Close();
         }
         finally
@@ -45,13 +32,26 @@ public class DocumentTests
     }
 
     [Fact]
+    public void SwitchingDocumentsMakesTheChosenOneActive()
+    {
+        WithShell(main =>
+        {
+            Assert.NotEqual(IntPtr.Zero, main.DocContainer.Handle);    // as in the shown main window
+            main.AddNewDocument(null, null);
+            main.AddNewDocument(null, null);
+            DockControl first = main.DocContainer.Manager.Documents[0];
+            Assert.Same(main.DocContainer.Manager.Documents[1], main.ActiveDocument);
+
+            first.Activate();
+            Assert.Same(first, main.ActiveDocument);
+        });
+    }
+
+    [Fact]
     public void DocumentOpensMainFormKeepsEnteredValueAndCloses()
     {
-        string sDir = Directory.GetCurrentDirectory();
-        try
+        WithShell(main =>
         {
-            MainTemplate main = StartShell();
-
             main.AddNewDocument(null, null);
 
             DockControl doc = main.DocContainer.Manager.Documents[0];
@@ -67,21 +67,14 @@ public class DocumentTests
             Request request = new Request { SessionID = doc.Guid.ToString(), MsgType = "MSG_REFRESH", FormFields = new string[] { "V_vdBankLoanRate" } };
             Response response = null;
             Assert.Throws<KeyNotFoundException>(() => main.Comm.Engine.AppRequest(request, ref response));
-            main.LogFile.Close();
-        }
-        finally
-        {
-            Directory.SetCurrentDirectory(sDir);
-        }
+        });
     }
 
     [Fact]
     public void EngineNavigationBuildsQuickQuoteAndReportDesignForms()
     {
-        string sDir = Directory.GetCurrentDirectory();
-        try
+        WithShell(main =>
         {
-            MainTemplate main = StartShell();
             main.AddNewDocument(null, null);
             DockControl doc = main.DocContainer.Manager.Documents[0];
 
@@ -93,20 +86,14 @@ public class DocumentTests
             main.Navigate(new Response { Navigation = new NavData { Form = "FormReportDesignIF" } }, doc);
             Assert.IsType<zaltelor.FormReportDesignIF>(((FormTemplate)doc.Tag).form);
             doc.Close();
-            main.LogFile.Close();
-        }
-        finally
-        {
-            Directory.SetCurrentDirectory(sDir);
-        }
+        });
     }
+
     [Fact]
     public void ChosenScenarioTabReachesTheEngine()
     {
-        string sDir = Directory.GetCurrentDirectory();
-        try
+        WithShell(main =>
         {
-            MainTemplate main = StartShell();
             main.AddNewDocument(null, null);
             DockControl doc = main.DocContainer.Manager.Documents[0];
             TabControl scenarios = (TabControl)((FormTemplate)doc.Tag).FlattenedControls["V_voScenario"];
@@ -117,11 +104,6 @@ public class DocumentTests
             Response response = null;
             main.Comm.Engine.AppRequest(request, ref response);
             Assert.Equal(2, response.Fields[0].Index);
-            main.LogFile.Close();
-        }
-        finally
-        {
-            Directory.SetCurrentDirectory(sDir);
-        }
+        });
     }
 }
