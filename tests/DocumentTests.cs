@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using NSCommon;
@@ -105,5 +106,30 @@ public class DocumentTests
             main.Comm.Engine.AppRequest(request, ref response);
             Assert.Equal(2, response.Fields[0].Index);
         });
+    }
+
+    [Fact]
+    public void FormRegularSiblingControlsDoNotOverlap()
+    {
+        WithShell(main =>
+        {
+            main.AddNewDocument(null, null);
+            AssertSiblingsApart(main.DocContainer.Manager.Documents[0]);
+        });
+    }
+
+    //  The pages of one tab control share its place, and the shell lays a hidden text box over each combo box
+    //  (shown while it is disabled); any other two children of one parent stand apart.
+    static void AssertSiblingsApart(Control parent)
+    {
+        Control[] children = parent.Controls.Cast<Control>().Where(c => !c.Name.EndsWith("__disabled")).ToArray();
+        for (int i = 0; i < children.Length; i++)
+        {
+            for (int j = i + 1; j < children.Length && !(parent is TabControl); j++)
+            {
+                Assert.False(children[i].Bounds.IntersectsWith(children[j].Bounds), children[i].Name + " overlaps " + children[j].Name);
+            }
+            AssertSiblingsApart(children[i]);
+        }
     }
 }
