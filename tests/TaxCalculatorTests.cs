@@ -81,4 +81,16 @@ public class TaxCalculatorTests
         Assert.Equal(TaxTestResult.Pass, policy.ResultExTest);
         Assert.Equal(0m, policy.XferToSideAccountTotal);
     }
+
+    [Fact]
+    public void G3RedatedExemptTestComparesTheBenchmarkWithTheReserve()
+    {
+        var policy = Policy(TaxDeathBenefitType.Level);
+        policy.CurrentDate = policy.IllustrationStartDate = new DateTime(2022, 1, 1);    // past the 250-rule testing year
+        policy.AccountValue = 1000m;
+        policy.Coverages[0].ETPs[0].Amount = 1000m;
+        new TaxCalculator().Calculate(new TaxSettings { Rule = TaxRule.G3, CalcType = TaxCalcType.MaxPremium }, policy);
+        // the redated benchmark (10) is under the reserve term, so none of the account value is exempt
+        Assert.Equal(1000m, policy.XferToSideAccountMEP);
+    }
 }

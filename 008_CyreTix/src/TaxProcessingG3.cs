@@ -460,7 +460,7 @@ namespace CyreTix
                     decimal dCalc33 = (-dAccountValueNow) * (decimal)Math.Pow(dInterestRateFraction, dTimeLeftFraction);
                     TaxUtils.Trace(settings, String.Format("Calc31 = {0}, Calc32 = {1}, Calc33 = {2}", dCalc31, dCalc32, dCalc33));
 
-                    dRedateMEP1 = (dRedateBenchmark > dCalc3) ? dRedateBenchmark - dAccountValueNext : Math.Max(dCalc32, dCalc33);
+                    dRedateMEP1 = (dRedateBenchmark > dCalc31) ? dRedateBenchmark - dAccountValueNext : Math.Max(dCalc32, dCalc33);
                     dRedateMEP1 /= (decimal)(((dRedateMEP1 > decimal.Zero) ? policy.PremiumNetRate : 1.0) * Math.Pow(dInterestRateFraction, dTimeLeftFraction));
                 }
                 else
@@ -507,7 +507,7 @@ namespace CyreTix
                     decimal dCalc36 = (-(dAccountValueNow - dRedateXP1)) * (decimal)Math.Pow(dInterestRateFractionPreTest, 1 + dTimeLeftFraction);
                     TaxUtils.Trace(settings, String.Format("Calc34 = {0}, Calc35 = {1}, Calc36 = {2}", dCalc34, dCalc35, dCalc36));
 
-                    dRedateMEPP1 = (dRedateBenchmarkNext > dCalc3) ? dRedateBenchmarkNext - dAccountValueNextYear : Math.Max(dCalc35, dCalc36);
+                    dRedateMEPP1 = (dRedateBenchmarkNext > dCalc34) ? dRedateBenchmarkNext - dAccountValueNextYear : Math.Max(dCalc35, dCalc36);
                     dRedateMEPP1 /= (decimal)(((dRedateMEPP1 > decimal.Zero) ? policy.PremiumNetRate : 1.0) * Math.Pow(dInterestRateFractionPreTest, 1 + dTimeLeftFraction));
                 }
                 else
