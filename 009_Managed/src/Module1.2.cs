@@ -816,27 +816,33 @@ internal partial class Module1
 		System.Text.UTF8Encoding utf8Encoding = new System.Text.UTF8Encoding();
 		byte[] array = new byte[16];
 		System.IO.FileStream fileStream = new System.IO.FileStream(sFile, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
-		fileStream.Read(array, 0, Math.Min(array.Length, (int)fileStream.Length));
 		System.Xml.XmlReader result;
-		if (utf8Encoding.GetString(array).IndexOf("xml") != -1)
+		try
 		{
-			result = System.Xml.XmlReader.Create(sFile, settings);
-		}
-		else
-		{
-			fileStream.Seek(0L, System.IO.SeekOrigin.Begin);
-			array = new byte[(int)fileStream.Length];
-			fileStream.Read(array, 0, array.Length);
-			byte[] decrypted = NSCommon.Crypt.RijndaelDecrypt(array, standardCompanyPassPhrase, standardSalt, "SHA256", 1000, 256);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream(decrypted);
-			if (utf8Encoding.GetString(decrypted, 0, 16).IndexOf("xml") == -1)
+			fileStream.Read(array, 0, Math.Min(array.Length, (int)fileStream.Length));
+			if (utf8Encoding.GetString(array).IndexOf("xml") != -1)
 			{
-				memoryStream = NSCommon.Compress.GZipDecompress(memoryStream);
+				result = System.Xml.XmlReader.Create(sFile, settings);
 			}
-			memoryStream.Seek(0L, System.IO.SeekOrigin.Begin);
-			result = System.Xml.XmlReader.Create(memoryStream, settings);
+			else
+			{
+				fileStream.Seek(0L, System.IO.SeekOrigin.Begin);
+				array = new byte[(int)fileStream.Length];
+				fileStream.Read(array, 0, array.Length);
+				byte[] decrypted = NSCommon.Crypt.RijndaelDecrypt(array, standardCompanyPassPhrase, standardSalt, "SHA256", 1000, 256);
+				System.IO.MemoryStream memoryStream = new System.IO.MemoryStream(decrypted);
+				if (utf8Encoding.GetString(decrypted, 0, 16).IndexOf("xml") == -1)
+				{
+					memoryStream = NSCommon.Compress.GZipDecompress(memoryStream);
+				}
+				memoryStream.Seek(0L, System.IO.SeekOrigin.Begin);
+				result = System.Xml.XmlReader.Create(memoryStream, settings);
+			}
 		}
-		((System.IO.Stream)fileStream).Close();
+		finally
+		{
+			((System.IO.Stream)fileStream).Close();
+		}
 		if (standardCompanyPassPhrase != null)
 		{
 			standardCompanyPassPhrase.Dispose();
