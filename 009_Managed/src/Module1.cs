@@ -920,7 +920,7 @@ internal partial class Module1 {
     {
         if (nTitleID == 0)
         {
-            return ErrorMessage(zpMessage, 0, nType);
+            return InfoMessage(zpMessage, 0, (nType | 0x10));
         }
         else
         {
@@ -932,7 +932,7 @@ internal partial class Module1 {
     {
         if (nTitleID == 0)
         {
-            return ErrorMessage(nMessageID, 0, nType);
+            return InfoMessage(nMessageID, 0, (nType | 0x10));
         }
         else
         {
