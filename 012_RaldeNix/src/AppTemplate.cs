@@ -36,10 +36,12 @@ namespace RaldeNix
 				{
 					try
 					{
-						RegistryKey oRegistryKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", false);
-						string sPath = oRegistryKey.GetValue(sAppName).ToString();
-						sPath = sPath.Substring(0, sPath.LastIndexOf('\\'));
-						Directory.SetCurrentDirectory(sPath);
+						using (RegistryKey oRegistryKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", false))
+						{
+							string sPath = oRegistryKey.GetValue(sAppName).ToString();
+							sPath = sPath.Substring(0, sPath.LastIndexOf('\\'));
+							Directory.SetCurrentDirectory(sPath);
+						}
 					}
 					catch (Exception e)
 					{
