@@ -45,7 +45,7 @@ namespace RaldeNix
 				AppTemplate.ExploreException(e, ref sLog);
 				System.Windows.Forms.MessageBox.Show(sLog + "\nFusion log file: " + e.FusionLog);
 
-				throw e;
+				throw;
 			}
 			catch (FileNotFoundException e)
 			{
@@ -54,7 +54,7 @@ namespace RaldeNix
 				AppTemplate.ExploreException(e, ref sLog);
 				System.Windows.Forms.MessageBox.Show(sLog + "\nFusion log file: " + e.FusionLog);
 
-				throw e;
+				throw;
 			}
 		}
 
