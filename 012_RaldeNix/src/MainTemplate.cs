@@ -153,7 +153,7 @@ namespace RaldeNix
 			AdjustControlFontSize = bAdjustControlFontSize;
 
 			FileStream LogStream = File.Open(string.Format("{0}{1}_{2}.log",
-				Path.GetTempPath(), sNamespace, DateTime.Now.ToString("yyyyMMdd")), FileMode.OpenOrCreate, FileAccess.Write, FileShare.Write);
+				Path.GetTempPath(), sNamespace, DateTime.Now.ToString("yyyyMMdd")), FileMode.Append, FileAccess.Write, FileShare.Write);
 			LogFile = new StreamWriter(LogStream);
 
 			InitMainTemplate(sNamespace, mainFrame, dictEvents, sModuleFile);
@@ -206,10 +206,13 @@ namespace RaldeNix
 			{
 				try
 				{
-					XmlReader xmlReader = XmlReader.Create(ModuleFile);
-					XmlSerializer xs = new XmlSerializer(typeof(Modules));
+					Modules modules;
+					using (XmlReader xmlReader = XmlReader.Create(ModuleFile))
+					{
+						XmlSerializer xs = new XmlSerializer(typeof(Modules));
 
-					Modules modules = (Modules)xs.Deserialize(xmlReader);
+						modules = (Modules)xs.Deserialize(xmlReader);
+					}
 
 					string sId;
 
@@ -874,8 +877,15 @@ namespace RaldeNix
 
 						if (ListTokens != null)
 						{
-							iImageIndex = ListTokens[0].IndexOf("__L") + iValueLength;
-							iImageSrcEnd = ListTokens[0].IndexOf("__", iImageIndex);
+							sImageList = "";
+							sImageIndex = "";
+							iImageIndex = ListTokens[0].IndexOf("__L");
+							iImageSrcEnd = -1;
+							if (iImageIndex >= 0)
+							{
+								iImageIndex += iValueLength;
+								iImageSrcEnd = ListTokens[0].IndexOf("__", iImageIndex);
+							}
 							if (iImageSrcEnd >= 0)
 							{
 								sImageList = ListTokens[0].Substring(iImageIndex, (iImageSrcEnd - iImageIndex));
@@ -1417,16 +1427,18 @@ namespace RaldeNix
 			}
 			else
 			{	// Open document defined in specified file.
-				FileStream fs = new FileStream(sNewDocument, FileMode.Open, FileAccess.Read);
-				BinaryFormatter bf = new BinaryFormatter();
+				using (FileStream fs = new FileStream(sNewDocument, FileMode.Open, FileAccess.Read))
+				{
+					BinaryFormatter bf = new BinaryFormatter();
 
-				//	Required when loading and deserializing scenario objects.
-				bf.Binder = new ShellScenarioDeserializationBinder();
+					//	Required when loading and deserializing scenario objects.
+					bf.Binder = new ShellScenarioDeserializationBinder();
 
-				docScenarios = (ShellScenarios)bf.Deserialize(fs);
-				docScenarios.File = sNewDocument;
+					docScenarios = (ShellScenarios)bf.Deserialize(fs);
+					docScenarios.File = sNewDocument;
 
-				fs.Close();
+					fs.Close();
+				}
 
 				docScenarios.Action = ShellScenarioAction.Load;		// Open document in scenarios file. See ShellGui.cs for configuration.
 			}
@@ -1506,16 +1518,18 @@ namespace RaldeNix
 			ShellScenarioParams scenario;
 			string sModule;
 
-			FileStream fs = new FileStream(sNewDocument, FileMode.Open, FileAccess.Read);
-			BinaryFormatter bf = new BinaryFormatter();
+			using (FileStream fs = new FileStream(sNewDocument, FileMode.Open, FileAccess.Read))
+			{
+				BinaryFormatter bf = new BinaryFormatter();
 
-			//	Required when loading and deserializing scenario objects.
-			bf.Binder = new ShellScenarioDeserializationBinder();
+				//	Required when loading and deserializing scenario objects.
+				bf.Binder = new ShellScenarioDeserializationBinder();
 
-			docScenarios = (ShellScenarios)bf.Deserialize(fs);
-			docScenarios.File = sNewDocument;
+				docScenarios = (ShellScenarios)bf.Deserialize(fs);
+				docScenarios.File = sNewDocument;
 
-			fs.Close();
+				fs.Close();
+			}
 
 			docScenarios.Action = eAction;
 			docScenarios.SelectedScenario = 0;
@@ -1623,8 +1637,8 @@ namespace RaldeNix
 
 				if (docScenarios.Modified)
 				{
-					switch (MessageBox.Show(String.Format((UserLanguage == Language.French ?
-						"Voulez vous enregistrer les changements au " : "Do you want to save changes to ") + GetDocCaption(e.DockControl) + " ?"), "Question", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
+					switch (MessageBox.Show(String.Format("{0}{1} ?", (UserLanguage == Language.French ?
+						"Voulez vous enregistrer les changements au " : "Do you want to save changes to "), GetDocCaption(e.DockControl)), "Question", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
 					{
 						case DialogResult.Yes:
 							ShellScenariosSave(ShellSave, e.DockControl, ShellScenarioAction.Save);
@@ -2023,15 +2037,14 @@ namespace RaldeNix
 				//	Set focus to first visible tab stop & scenario control.
 				if (doc == DocContainer.Manager.ActiveTabbedDocument)
 				{
-					if (ft.FlattenedControls.TryGetValue("B_SHELL_SCENARIO", out ctlFocus))
+					Control ctlScenario;
+					if (!ft.FlattenedControls.TryGetValue("B_SHELL_SCENARIO", out ctlScenario) ||
+						((TabControl)ctlScenario).SelectedIndex == GetDocShellScenarios(doc).SelectedScenario)
 					{
-						if (((TabControl)ctlFocus).SelectedIndex == GetDocShellScenarios(doc).SelectedScenario)
+						if (ctlFocus != null)
 						{
-							if (ctlFocus != null)
-							{
-								ctlFocus.Select();
-								ctlFocus.Focus();
-							}
+							ctlFocus.Select();
+							ctlFocus.Focus();
 						}
 					}
 				}
@@ -2121,7 +2134,9 @@ namespace RaldeNix
 				{
 					if (ScenariosAsTabControl && docScenarios != null)
 					{
-						TabControl TCScenarios = (TabControl)ft.FlattenedControls["B_SHELL_SCENARIO"];
+						Control ctlScenarios;
+						ft.FlattenedControls.TryGetValue("B_SHELL_SCENARIO", out ctlScenarios);
+						TabControl TCScenarios = (TabControl)ctlScenarios;
 
 						if (TCScenarios != null)
 						{
@@ -2254,6 +2269,7 @@ namespace RaldeNix
 
 			if (!IsShellScenarioActionValid(docScenarios))
 			{
+				FreezeShellScenarioUI = false;
 				docScenarios.Action = ShellScenarioAction.None;
 				return;
 			}
