@@ -178,7 +178,7 @@ namespace RaldeNix
                     if (saListLoc != null)
                     {
                         iPos0 = saListLoc[0].IndexOf("__L") + iLen0;
-                        iPos1 = saListLoc[0].IndexOf("__", iPos0);
+                        iPos1 = iPos0 >= iLen0 ? saListLoc[0].IndexOf("__", iPos0) : -1;
                         if (iPos1 >= 0)
                         {
                             sList = saListLoc[0].Substring(iPos0, iPos1 - iPos0);
@@ -204,7 +204,10 @@ namespace RaldeNix
                     }
                     else if (sImage != "")
                     {
-                        context.Graphics.DrawImage(new Bitmap(sImage), Bounds.X + 1, Bounds.Y + 1);
+                        using (Bitmap bmpImage = new Bitmap(sImage))
+                        {
+                            context.Graphics.DrawImage(bmpImage, Bounds.X + 1, Bounds.Y + 1);
+                        }
                     }
                     else
                     {
