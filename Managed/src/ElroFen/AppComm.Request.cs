@@ -6,7 +6,7 @@ using NSLogging;
 
 namespace ElroFen
 {
-    //	The request half of AppComm for the calculation entry classes (009_Managed and 004_ElroFen):
+    //	The request half of AppComm for the calculation entry classes (Managed and ElroFen):
     //	application start, and each session's document opened and closed in the engine.
     public partial class AppComm
     {
