@@ -1,6 +1,0 @@
-namespace zenravex
-{
-    internal unsafe partial class Module1
-    {
-    }
-}

@@ -1,8 +1,0 @@
-using NSGUIOutput;
-
-namespace zenravex
-{
-    internal unsafe partial class Module1
-    {
-    }
-}
