@@ -12,14 +12,14 @@ namespace NSDynamic
   {
     public static XmlNode[] MainCPET_AlternativeInvestment(ReportData<ParameterHelper, ManagedVar> data, XmlNode xn)
     {
-      ParameterHelper p = data.AppParams; // IGN0044
+      ParameterHelper p = data.AppParams;
       ManagedVar v = data.AppData;
       XmlNode StringTable = data.StringTable;
 
       XmlNode[] nodes = new XmlNode[1];
       nodes[0] = xn.Clone();
 
-      Node.SetDisplayFlag(nodes[0], v.mviConceptEBC == 1); //IGN2150
+      Node.SetDisplayFlag(nodes[0], v.mviConceptEBC == 1);
 
       // ------------------------------------- Title -----------------------------
       XmlNode sn = nodes[0].SelectSingleNode("Title");
@@ -30,7 +30,7 @@ namespace NSDynamic
       sn = nodes[0].SelectSingleNode("Ledger1");
       XmlNode[] mod_nodes = new XmlNode[1];
       mod_nodes[0] = sn.Clone();
-      Node.SetDisplayFlag(mod_nodes[0], (v.mvdaAltInvAlloc[0] + v.mvdaAltInvAlloc[1] + v.mvdaAltInvAlloc[3]) > 0); //IGN2150
+      Node.SetDisplayFlag(mod_nodes[0], (v.mvdaAltInvAlloc[0] + v.mvdaAltInvAlloc[1] + v.mvdaAltInvAlloc[3]) > 0);
 
       XmlNodeList cols = mod_nodes[0].SelectNodes("Col");
       string columnName;
@@ -67,7 +67,7 @@ namespace NSDynamic
             break;
           case "NetEstateValueAllInvestments":
             LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, true), columnName,
-              cn.SelectNodes("Concept")[v.mviConceptEBC].InnerText, "{0:C0}", v.mvdaAltInvNetBalance)); //IGN2150
+              cn.SelectNodes("Concept")[v.mviConceptEBC].InnerText, "{0:C0}", v.mvdaAltInvNetBalance));
             break;
           default:
             throw new Exception("MainCPET_AlternativeInvestment - Unknown column ID.");
@@ -79,7 +79,7 @@ namespace NSDynamic
       // ------------------------------------- Ledger 2 -----------------------------
       sn = nodes[0].SelectSingleNode("Ledger2");
       mod_nodes[0] = sn.Clone();
-      Node.SetDisplayFlag(mod_nodes[0], (v.mvdaAltInvAlloc[2] > 0)); //IGN2150
+      Node.SetDisplayFlag(mod_nodes[0], (v.mvdaAltInvAlloc[2] > 0));
 
       cols = mod_nodes[0].SelectNodes("Col");
       LedgerColumns = new List<LedgerColumn<ParameterHelper, ManagedVar>>(cols.Count);
@@ -115,7 +115,7 @@ namespace NSDynamic
             break;
           case "NetEstateValueAllInvestments":
             LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, true), columnName,
-              cn.SelectNodes("Concept")[v.mviConceptEBC].InnerText, "{0:C0}", v.mvdaAltInvNetBalance));//IGN2150
+              cn.SelectNodes("Concept")[v.mviConceptEBC].InnerText, "{0:C0}", v.mvdaAltInvNetBalance));
             break;
           default:
             throw new Exception("MainPET_ComparisonValSummary - Unknown column ID.");
@@ -129,7 +129,7 @@ namespace NSDynamic
 
     public static XmlNode[] MainSignatureSection(ReportData<ParameterHelper, ManagedVar> data, XmlNode xn)
     {
-      ParameterHelper p = data.AppParams; // IGN0044
+      ParameterHelper p = data.AppParams;
       ManagedVar v = data.AppData;
       XmlNode StringTable = data.StringTable;
 
@@ -171,14 +171,14 @@ namespace NSDynamic
 
     public static XmlNode[] MainPET_ComparativeTable(ReportData<ParameterHelper, ManagedVar> data, XmlNode xn)
     {
-      ParameterHelper p = data.AppParams; // IGN0044
+      ParameterHelper p = data.AppParams;
       ManagedVar v = data.AppData;
       XmlNode StringTable = data.StringTable;
 
       XmlNode[] nodes = new XmlNode[1];
       nodes[0] = xn.Clone();
 
-      Node.SetDisplayFlag(nodes[0], v.mviConceptEBP == 1 || v.mviConceptEBC == 1); //IGN2150  //IGN4212
+      Node.SetDisplayFlag(nodes[0], v.mviConceptEBP == 1 || v.mviConceptEBC == 1);
 
       // ------------------------------------- Title -----------------------------
       XmlNode sn = nodes[0].SelectSingleNode("Title").SelectNodes("Concept")[v.mviConceptEBC];
@@ -222,7 +222,7 @@ namespace NSDynamic
             break;
           case "NetEV_AlternativeInvestment":
             LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, true), columnName, 
-              cn.InnerText, "{0:C0}", v.mvdaAltInvNetBalance)); //IGN2150
+              cn.InnerText, "{0:C0}", v.mvdaAltInvNetBalance));
             break;
           default:
             throw new Exception("MainPET_ComparisonValSummary - Unknown column ID.");
@@ -239,7 +239,7 @@ namespace NSDynamic
           case "rCommonPar1":
             Node.SetDisplayFlag(cn, v.mviConceptEBP == 1 || v.mviConceptEBC == 1);
             break;
-          case "rCPETPar2":  //IGN2150
+          case "rCPETPar2":
           case "rCPETPar3":
           case "rCPETPar4":
             Node.SetDisplayFlag(cn, v.mviConceptEBC == 1);
@@ -247,7 +247,7 @@ namespace NSDynamic
           case "rPETPar5":
             Node.SetDisplayFlag(cn, v.mviConceptEBP == 1);
             break;
-          case "rCPETPar5": //IGN2150
+          case "rCPETPar5":
           case "rCPETPar6":
           case "rCPETPar7":
           case "rCPETPar8":
@@ -268,27 +268,27 @@ namespace NSDynamic
 
     public static XmlNode[] MainPET_KeyTerms(ReportData<ParameterHelper, ManagedVar> data, XmlNode xn)
     {
-      ParameterHelper p = data.AppParams; // IGN0044
+      ParameterHelper p = data.AppParams;
       ManagedVar v = data.AppData;
       XmlNode StringTable = data.StringTable;
 
       XmlNode[] nodes = new XmlNode[1];
       nodes[0] = xn.Clone();
-      Node.SetDisplayFlag(nodes[0], v.mviConceptEBP == 1 || v.mviConceptEBC == 1); //IGN2150
+      Node.SetDisplayFlag(nodes[0], v.mviConceptEBP == 1 || v.mviConceptEBC == 1);
 
       return nodes;
     }
 
     public static XmlNode[] MainPET_ComparisonValAlt1(ReportData<ParameterHelper, ManagedVar> data, XmlNode xn)
     {
-      ParameterHelper p = data.AppParams; // IGN0044
+      ParameterHelper p = data.AppParams;
       ManagedVar v = data.AppData;
       XmlNode StringTable = data.StringTable;
 
       XmlNode[] nodes = new XmlNode[1];
       nodes[0] = xn.Clone();
 
-      Node.SetDisplayFlag(nodes[0], (v.mviConceptEBP == 1 || v.mviConceptEBC == 1) && v.mvoCCComparisonAlt1YN == 1); //IGN2150  //IGN4212
+      Node.SetDisplayFlag(nodes[0], (v.mviConceptEBP == 1 || v.mviConceptEBC == 1) && v.mvoCCComparisonAlt1YN == 1);
 
       // ------------------------------------- Title -----------------------------
       XmlNode sn = nodes[0].SelectSingleNode("Title");
@@ -338,7 +338,7 @@ namespace NSDynamic
       }
 
       mod_nodes[0] = sn.Clone();
-      Node.SetDisplayFlag(mod_nodes[0], true); //IGN2150
+      Node.SetDisplayFlag(mod_nodes[0], true);
       XmlNodeList cols = mod_nodes[0].SelectNodes("Col");
       string columnName;
       List<LedgerColumn<ParameterHelper, ManagedVar>> LedgerColumns = new List<LedgerColumn<ParameterHelper, ManagedVar>>(cols.Count);
@@ -358,16 +358,16 @@ namespace NSDynamic
             LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, true), columnName, cn.InnerText, "{0:C}", v.mvdaAnnualDepositAlt1C));
             break;
           case "CashSurrenderValue":
-            LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, true), columnName, cn.SelectNodes("Product")[v.mvoBaseProduct].InnerText, "{0:C0}", v.mvdaCashValueAlt1C)); //IGN2150
+            LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, true), columnName, cn.SelectNodes("Product")[v.mvoBaseProduct].InnerText, "{0:C0}", v.mvdaCashValueAlt1C));
             break;
           case "TotalDeathBenefit":
-            LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, v.mviConceptEBC == 1), columnName, cn.InnerText, "{0:C0}", v.mvdaTotalDeathBenefitAlt1C)); //IGN2150
+            LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, v.mviConceptEBC == 1), columnName, cn.InnerText, "{0:C0}", v.mvdaTotalDeathBenefitAlt1C));
             break;
           case "CDACredit":
-            LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, v.mviConceptEBC == 1), columnName, cn.InnerText, "{0:C0}", v.mvdaCDACreditAlt1)); //IGN2150
+            LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, v.mviConceptEBC == 1), columnName, cn.InnerText, "{0:C0}", v.mvdaCDACreditAlt1));
             break;
           case "NetEstateValue":
-            LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, true), columnName, cn.SelectNodes("Concept")[v.mviConceptEBC].InnerText, "{0:C0}", v.mvdaEstateNetOfBankLoanAlt1)); //IGN2150
+            LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, true), columnName, cn.SelectNodes("Concept")[v.mviConceptEBC].InnerText, "{0:C0}", v.mvdaEstateNetOfBankLoanAlt1));
             break;
           case "IRRNetEstateValue":
             LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, v.mviConceptEBP == 1), columnName, cn.InnerText, "{0:N2} %", v.mvdaIRR_EstateNetOfBankLoanAlt1));
@@ -376,7 +376,7 @@ namespace NSDynamic
             LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, true), columnName, cn.InnerText, "{0:C}", v.mvdaAltInvAnnualDepositAlt1));
             break;
           case "altinvNetEstateValue":
-            LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, true), columnName, cn.SelectNodes("Concept")[v.mviConceptEBC].InnerText, "{0:C0}", v.mvdaAltInvNetBalanceAlt1)); //IGN2150
+            LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, true), columnName, cn.SelectNodes("Concept")[v.mviConceptEBC].InnerText, "{0:C0}", v.mvdaAltInvNetBalanceAlt1));
             break;
           case "altinvIRRNetEstateValue":
             LedgerColumns.Add(new LedgerColumn<ParameterHelper, ManagedVar>(Node.SetDisplayFlag(cn, v.mviConceptEBP == 1), columnName, cn.InnerText, "{0:N2} %", v.mvdaAltInvIRRAlt1));
