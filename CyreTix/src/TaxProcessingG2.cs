@@ -159,7 +159,7 @@ namespace CyreTix
                     {
                         dRate = bIfRedated ? etp.RatesIfRedated[iRateIndex] : etp.Rates[iRateIndex];
                         if (bMax == true)
-                            dETPAmount = (object)etp == (object)maxFactorETP ? totalBaseRoom : etp.Amount;
+                            dETPAmount = etp == maxFactorETP ? totalBaseRoom : etp.Amount;
                         else
                             dETPAmount = etp.Amount;
                         if ((cov.CovType == TaxCoverageType.Base) || (cov.CovType == TaxCoverageType.BaseIncrease))
@@ -191,7 +191,7 @@ namespace CyreTix
                 {
                     foreach (TaxETP etp in cov.ETPs)
                     {
-                        if ((object)etp == (object)maxFactorETP)
+                        if (etp == maxFactorETP)
                         {
                             decimal dDBPrev = etp.Amount;
                             etp.Amount += TaxUtils.RoundUp(dExcessOverBM / (decimal)(policy.RedateETPs ? etp.RatesIfRedated[YC] : etp.Rates[YC]), 2);
@@ -224,7 +224,7 @@ namespace CyreTix
                 {
                     foreach (TaxETP etp in cov.ETPs)
                     {
-                        if ((object)etp == (object)maxFactorETP)
+                        if (etp == maxFactorETP)
                         {
                             decimal dDBPrev = etp.Amount;
                             if (dXferOutFromSideAccount < dExcessOverAF)
@@ -352,7 +352,7 @@ namespace CyreTix
                 if (cov.CovStatus != TaxCoverageStatus.Lapsed)
                 {
                     foreach (TaxETP etp in cov.ETPs)
-                        if ((object)etp != (object)maxFactorETP)
+                        if (etp != maxFactorETP)
                             dTotalETPRoom -= etp.Amount;
                 }
             TaxUtils.Trace(settings, string.Format("Total ETP room = {0}", dTotalETPRoom));

@@ -549,8 +549,8 @@ internal partial class Module1
 		System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
 		System.Xml.XmlDictionaryWriter xmlDictionaryWriter = System.Xml.XmlDictionaryWriter.CreateBinaryWriter(memoryStream);
 		ElroFen.AppData.ManagedGlobalsSerializer.WriteObject(xmlDictionaryWriter, obj);
-		((System.Xml.XmlWriter)xmlDictionaryWriter).Close();
-		((System.IO.Stream)memoryStream).Close();
+		xmlDictionaryWriter.Close();
+		memoryStream.Close();
 		return memoryStream.ToArray();
 	}
 
@@ -559,8 +559,8 @@ internal partial class Module1
 		System.IO.MemoryStream memoryStream = new System.IO.MemoryStream(byteArray);
 		System.Xml.XmlDictionaryReader xmlDictionaryReader = System.Xml.XmlDictionaryReader.CreateBinaryReader(memoryStream, System.Xml.XmlDictionaryReaderQuotas.Max);
 		object result = ElroFen.AppData.ManagedGlobalsSerializer.ReadObject(xmlDictionaryReader);
-		((System.Xml.XmlReader)xmlDictionaryReader).Close();
-		((System.IO.Stream)memoryStream).Close();
+		xmlDictionaryReader.Close();
+		memoryStream.Close();
 		return result;
 	}
 
@@ -841,7 +841,7 @@ internal partial class Module1
 		}
 		finally
 		{
-			((System.IO.Stream)fileStream).Close();
+			fileStream.Close();
 		}
 		if (standardCompanyPassPhrase != null)
 		{
