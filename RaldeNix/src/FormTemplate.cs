@@ -1680,7 +1680,7 @@ namespace RaldeNix
 
             NSGridComboBoxEditor combo = (NSGridComboBoxEditor)sender;
             string strIndex = "";
-            bool bEvgent = false;
+            bool bEvent = false;
             
             if (combo.Cell.Type == NSCommon.ListControlType.Combo ||
                 combo.Cell.Type == NSCommon.ListControlType.ComboReadOnly)
@@ -1694,11 +1694,11 @@ namespace RaldeNix
             
             if (FlattenedControlValues.ContainsKey(combo.Name))
             {
-                if (strIndex != (string)FlattenedControlValues[combo.Name]) bEvgent = true;
+                if (strIndex != (string)FlattenedControlValues[combo.Name]) bEvent = true;
             }
             else
             {
-                bEvgent = true;
+                bEvent = true;
             }
 
             if (combo.Cell.Type == NSCommon.ListControlType.Combo ||
@@ -1707,7 +1707,7 @@ namespace RaldeNix
                 FlattenedControlValues[combo.Name] = combo.EditorValue = strIndex;
             }
 
-            if (bEvgent) InputEvent(combo.Id, strIndex, combo.Col, combo.Row);
+            if (bEvent) InputEvent(combo.Id, strIndex, combo.Col, combo.Row);
         }
 
         private void OnGridKeyPress(object sender, KeyPressEventArgs e)
