@@ -15,9 +15,6 @@ namespace RaldeNix
         private const uint SHGFI_SMALLICON = 0x1;
         private const uint SHGFI_ICON = 0x100;
 
-        [DllImport("user32.dll", SetLastError = true)]
-        private static extern bool DestroyIcon(IntPtr hIcon);
-
         #endregion
 
         #region file system tree
@@ -58,7 +55,7 @@ namespace RaldeNix
                 Interop.SHGetFileInfo(diSub.FullName, 0, ref shfi, (uint)Marshal.SizeOf(shfi), SHGFI_ICON | SHGFI_SMALLICON);
                 icon = Icon.FromHandle(shfi.hIcon);
                 tree.ImageList.Images.Add(diSub.FullName, icon);
-                DestroyIcon(shfi.hIcon);
+                Interop.DestroyIcon(shfi.hIcon);
 
                 tnNode = new TreeNode(diSub.Name);
                 tnNode.ImageKey = tnNode.SelectedImageKey = diSub.FullName;
@@ -73,7 +70,7 @@ namespace RaldeNix
                 Interop.SHGetFileInfo(fiFile.FullName, 0, ref shfi, (uint)Marshal.SizeOf(shfi), SHGFI_ICON | SHGFI_SMALLICON);
                 icon = Icon.FromHandle(shfi.hIcon);
                 tree.ImageList.Images.Add(fiFile.FullName, icon);
-                DestroyIcon(shfi.hIcon);
+                Interop.DestroyIcon(shfi.hIcon);
 
                 tnNode = new TreeNode(fiFile.Name);
                 tnNode.ImageKey = tnNode.SelectedImageKey = fiFile.FullName;
