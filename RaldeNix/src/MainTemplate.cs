@@ -1436,8 +1436,6 @@ namespace RaldeNix
 
 					docScenarios = (ShellScenarios)bf.Deserialize(fs);
 					docScenarios.File = sNewDocument;
-
-					fs.Close();
 				}
 
 				docScenarios.Action = ShellScenarioAction.Load;		// Open document in scenarios file. See ShellGui.cs for configuration.
@@ -1527,8 +1525,6 @@ namespace RaldeNix
 
 				docScenarios = (ShellScenarios)bf.Deserialize(fs);
 				docScenarios.File = sNewDocument;
-
-				fs.Close();
 			}
 
 			docScenarios.Action = eAction;
