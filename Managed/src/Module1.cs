@@ -668,7 +668,7 @@ internal partial class Module1 {
             if (*(int*)((byte*)spProfile + 4) == 0)
             {
                 *(int*)((byte*)spProfile + 4) = bmj;
-                bmj = spProfile;
+                bmj = (int)(void*)spProfile;
             }
             *(int*)((byte*)spProfile + 12) = *(int*)((byte*)spProfile + 12) + 1;
             int iDepth = *(int*)((byte*)spProfile + 24);
