@@ -879,13 +879,8 @@ namespace RaldeNix
 						{
 							sImageList = "";
 							sImageIndex = "";
-							iImageIndex = ListTokens[0].IndexOf("__L");
-							iImageSrcEnd = -1;
-							if (iImageIndex >= 0)
-							{
-								iImageIndex += iValueLength;
-								iImageSrcEnd = ListTokens[0].IndexOf("__", iImageIndex);
-							}
+							iImageIndex = ListTokens[0].IndexOf("__L") + iValueLength;
+							iImageSrcEnd = iImageIndex >= iValueLength ? ListTokens[0].IndexOf("__", iImageIndex) : -1;
 							if (iImageSrcEnd >= 0)
 							{
 								sImageList = ListTokens[0].Substring(iImageIndex, (iImageSrcEnd - iImageIndex));
